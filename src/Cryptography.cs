@@ -1,0 +1,19 @@
+using System.Reflection;
+using RenteRa.Cryptor;
+
+namespace RenteRa
+{
+    [Obfuscation(ApplyToMembers = true, Exclude = true, StripAfterObfuscation = false)]
+    public static class Cryptography
+    {
+        public static string EncryptString(string toEncryt, string password)
+        {
+            return TripleDES.EncryptStringToString(toEncryt, password);
+        }
+
+        public static string DecryptString(string toDecryt, string password)
+        {
+            return TripleDES.DecryptStringToString(toDecryt, password);
+        }
+    }
+}

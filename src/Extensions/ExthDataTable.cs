@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace RenteRa.Extensions
+{
+    #region "DataTable"
+
+    /// <summary>
+    /// Extension methods for the DataTable class
+    /// </summary>
+    internal static class ExthDataTable
+    {
+        /// <summary>
+        /// Groups a list that contains a DataRow by Key and returns DataTables in a Dictionary
+        /// </summary>
+        /// <typeparam name="TKey">Key Row Type</typeparam>
+        /// <param name="dataTable">Input Table</param>
+        /// <param name="rowSelector">Key selector</param>
+        /// <returns>Dictionary of Tables grouped by Key</returns>
+        internal static Dictionary<object, DataTable> GroupByToDictionary<TKey>(this DataTable dataTable, Func<DataRow, TKey> rowSelector)
+        {
+            // Groups are never empty, so CopyToDataTable always has rows to copy. The rows are
+            // copies, and the source table is not changed. The key is boxed to object.
+            return dataTable.Rows.ToList<DataRow>().GroupBy(rowSelector).ToDictionary(e => (object)e.Key, e => e.CopyToDataTable());
+        }
+    }
+    #endregion
+}

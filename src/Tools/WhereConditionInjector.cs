@@ -1,0 +1,12 @@
+using RenteRa.Extensions;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace RenteRa.Tools
+{
+	public class WhereConditionInjector
+	{
+		static void InjectWhereTest() { 
+			
+		}
+	}
+}
