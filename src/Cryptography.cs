@@ -8,12 +8,12 @@ namespace RenteRa
     {
         public static string EncryptString(string toEncryt, string password)
         {
-            return TripleDES.EncryptStringToString(toEncryt, password);
+            return AES_ECB.EncryptStringToString(toEncryt, password);
         }
 
         public static string DecryptString(string toDecryt, string password)
         {
-            return TripleDES.DecryptStringToString(toDecryt, password);
+            return AES_ECB.DecryptStringToString(toDecryt, password);
         }
     }
 }

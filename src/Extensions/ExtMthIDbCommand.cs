@@ -12,6 +12,14 @@ namespace RenteRa.Extensions
     internal static class ExtMthIDbCommand
     {
         /// <summary>
+        /// Reads column i of the current row in T, by the same rule as CastDbValueTo.
+        /// </summary>
+        internal static T GetValue<T>(this IDataReader reader, int i)
+        {
+            return reader.GetValue(i).CastDbValueTo<T>();
+        }
+
+        /// <summary>
         /// Opens the connection only if it was closed and closes it again afterwards. A connection
         /// that was already open, for example one in a transaction, is left open.
         /// </summary>

@@ -423,7 +423,7 @@ namespace RenteRa.Extensions
         internal static T AttributeValueOrDefault<T>(this XElement xml, XName attributeName, T defaultValue) where T : struct 
         {
             // Used for enum types; the struct constraint alone also admits non-enum structs.
-            T i;
+            T i = default(T);
             XAttribute xa = xml.Attribute(attributeName);
             // The false argument asks for a case-sensitive match, if EnumEx follows Enum.TryParse,
             // and the check on xa stops TryParse being called on a missing attribute.

@@ -25,6 +25,14 @@ namespace RenteRa.Extensions
             // copies, and the source table is not changed. The key is boxed to object.
             return dataTable.Rows.ToList<DataRow>().GroupBy(rowSelector).ToDictionary(e => (object)e.Key, e => e.CopyToDataTable());
         }
+
+        /// <summary>
+        /// Reads column i of the row in T, by the same rule as CastDbValueTo.
+        /// </summary>
+        internal static T Get<T>(this DataRow row, int i)
+        {
+            return row[i].CastDbValueTo<T>();
+        }
     }
     #endregion
 }

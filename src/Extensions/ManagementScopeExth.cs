@@ -73,5 +73,15 @@ namespace RenteRa.Extensions
 
             return l;
         }
+
+        /// <summary>
+        /// The value of a WMI property as the RenteRa.WMI fields hold it: a DMTF date string becomes a DateTime.
+        /// </summary>
+        internal static object ToNetValue(this PropertyData propData)
+        {
+            if (propData.Value != null && propData.Type == CimType.DateTime && !propData.IsArray)
+                return ManagementDateTimeConverter.ToDateTime((string)propData.Value);
+            return propData.Value;
+        }
     }
 }
