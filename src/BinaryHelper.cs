@@ -9,7 +9,7 @@ namespace RenteRa
     {
         internal static byte[] FromHexString(String hexString)
         {
-            Func<Char, Boolean> isHexDigit = (c) => (c >= 'A' && c <= 'Z') || (c >= '0' && c <= '9');
+            Func<Char, Boolean> isHexDigit = (c) => (c >= 'A' && c <= 'F') || (c >= 'a' && c <= 'f') || (c >= '0' && c <= '9');
             // An odd length is rejected because every byte needs exactly two digits.
             if (hexString.Length % 2 != 0
                || hexString.Any(c => !isHexDigit(c)))

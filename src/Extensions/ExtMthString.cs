@@ -424,7 +424,7 @@ namespace RenteRa.Extensions
                                                                           
                 int index = input.IndexOf(value, startIndex, count);                                      
                 if (index == -1) return -1; // already at the end so no more can be found
-                nth--; startIndex = index + 1; count = count - index - 1;
+                nth--; count = count - (index + 1 - startIndex); startIndex = index + 1;
             }              
         }
 

@@ -65,12 +65,12 @@ namespace RenteRa.Extensions
 		internal static String ToDLinq(this DateTime value, bool keepTimePart = false)
 		{
 			return keepTimePart
-				? ExtMthString.Merge( "DateTime({0},{1},{2},{4},{5},{6},{7})", value.Year, value.Month, value.Day, value.Hour
+				? ExtMthString.Merge( "DateTime({0},{1},{2},{3},{4},{5},{6})", value.Year, value.Month, value.Day, value.Hour
 					, value.Minute, value.Second, value.Millisecond )
 				: ExtMthString.Merge( "DateTime({0},{1},{2})", value.Year, value.Month, value.Day );
 		}
 
-		internal static String ToDLinq(this DateTime? value, bool keepTimePart = false) { return !value.HasValue ? "null" : value.Value.ToDLinq( false ); }
+		internal static String ToDLinq(this DateTime? value, bool keepTimePart = false) { return !value.HasValue ? "null" : value.Value.ToDLinq( keepTimePart ); }
 
 		#endregion
 

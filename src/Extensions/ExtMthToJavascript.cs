@@ -73,13 +73,13 @@ namespace RenteRa.Extensions
 		internal static String ToJavascript(this DateTime value, bool keepTimePart = false)
 		{
 			// JavaScript Date months are zero-based, so March (3) is passed as 2.
-			return keepTimePart
+			return !keepTimePart
 				? ExtMthString.Merge( "new Date({0},{1},{2}, 0,  0,  0,  0 )", value.Year, value.Month - 1, value.Day )
-				: ExtMthString.Merge( "new Date({0},{1},{2},{4},{5},{6},{7})", value.Year, value.Month - 1, value.Day, value.Hour
+				: ExtMthString.Merge( "new Date({0},{1},{2},{3},{4},{5},{6})", value.Year, value.Month - 1, value.Day, value.Hour
 					, value.Minute, value.Second, value.Millisecond );
 		}
 
-		internal static String ToJavascript(this DateTime? value, bool keepTimePart = false) { return !value.HasValue ? "null" : value.Value.ToJavascript( false ); }
+		internal static String ToJavascript(this DateTime? value, bool keepTimePart = false) { return !value.HasValue ? "null" : value.Value.ToJavascript( keepTimePart ); }
 
 		#endregion
 	}

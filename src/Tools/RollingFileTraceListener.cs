@@ -28,6 +28,9 @@ namespace RenteRa.Tools
     {
       string dateTimeString = DateTime.Now.ToString("yyyyMMdd");
       string fileName = _baseFileName + "_" + dateTimeString + ".log";
+      // A full file of the same day is left as it is and the next free one is taken.
+      for (int n = 1; File.Exists(fileName) && new FileInfo(fileName).Length >= _maxFileSize; n++)
+        fileName = _baseFileName + "_" + dateTimeString + "_" + n + ".log";
       // Append keeps earlier entries from the same day. FileShare.Read lets other programs read
       // the log while it is open. AutoFlush puts each write on disk, so the length check below
       // sees it.
