@@ -256,7 +256,7 @@ namespace RenteRa.Peppol
 			if (documentType != null)
 				postData.Add("documentType", documentType);
 			if (outputChannelType != null)
-				postData.Add("inputChannelType", outputChannelType);
+				postData.Add("outputChannelType", outputChannelType);
 
 			var j = chiamaGet<GetIssuedDocumentsDetails>("/get-issued-documents-details", postData.ToUrlEncodedNameValueParams());
 			throwIfNotSuccess("/get-issued-documents-details".Substring(1), j);
@@ -473,8 +473,7 @@ namespace RenteRa.Peppol
 			// construction from importing the key again.
 			if (clientCert == null)
 			{
-				clientCert = new X509Certificate2();
-				clientCert.Import(Peppol.EvoClientCert, clientCertPwd, X509KeyStorageFlags.PersistKeySet);
+				clientCert = new X509Certificate2(Peppol.EvoClientCert, clientCertPwd, X509KeyStorageFlags.PersistKeySet);
 			}
 		}
 
