@@ -246,8 +246,8 @@ namespace RenteRa.Preservation
                             ClientV1.REPOSITORY_ID,
                             optParams,
                             contentStream: zip_ContentStream,
-                            versionState: VersioningState.none,
-                            methodResponseObjectType: null
+                            versioningState: VersioningState.none,
+                            policies: null
                         );
 
                         // Close is called before returning so a faulted channel shows up as an

@@ -283,7 +283,7 @@ namespace RenteRa.Preservation
         /// xmlns:p="uri".
         /// </summary>
         internal static readonly Regex RexXmlNamespaceSplitter
-            = new Regex("xmlns:(?<a>\\w+)\\s*=\\s*'(?<b>[^']+)'|xmlns:(?<a>\\w+)\\s*=\\s*\"(?<b>[^']+)\"", RegexOptions.Compiled);
+            = new Regex("xmlns:(?<a>\\w+)\\s*=\\s*'(?<b>[^']+)'|xmlns:(?<a>\\w+)\\s*=\\s*\"(?<b>[^\"]+)\"", RegexOptions.Compiled);
 
         [Flags]
         private enum Querysets

@@ -1,9 +1,6 @@
-using RenteRa.FirmaPA4Vfp;
-using RenteRa.FirmaPA4Vfp.Base;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
-using DranotraSignatureImplementation = RenteRa.FirmaPA4Vfp.Implementation.DranotraSignatureImplementation;
 namespace RenteRa.Preservation
 {
     /// <summary>
