@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Web.Services.Protocols;
+using RenteRa.WebServices;
+using Xunit;
+
+namespace RenteRa.Tests
+{
+    public class WebServicesTests
+    {
+        private static readonly credential Cred = new credential { username = "console", password = "secret" };
+
+        private static ConsoleWS Console() => new ConsoleWS { Url = Stub.Url + "ConsoleWS/ConsoleWS2", Timeout = 10000 };
+
+        private static string Id() => Guid.NewGuid().ToString("N");
+
+        [Fact]
+        public void ConsoleWS_Send_Status_Delete_Restore()
+        {
+            var ws = Console();
+            string sms = Id(), fax = Id(), lol = Id(), rol = Id();
+            var m = new wkMessageSMS { uuId = sms, subject = "sms", text = "ciao", from = new contact { name = "Ditta" } };
+            m.AddContact(new contact { mobile = "+39333000001" });
+            m.AddContact(new contact { mobile = "+39333000002" });
+            ws.sendSms(Cred, m);
+            ws.sendFax(Cred, new wkMessageFAX { uuId = fax, to = new[] { new contact { fax = "+39020000001" } },
+                attachment = new wkAttachment { fileName = "a.pdf", content = new byte[] { 1 } } });
+            ws.sendLol(Cred, new wkMessageLOL { uuId = lol, to = new[] { new contact { name = "Rossi", address = "Via Roma 1", zipCode = "20100", city = "Milano" } } });
+            ws.sendRol(Cred, new wkMessageROL { uuId = rol, sendAfter = DateTime.Now.AddDays(1), sendAfterSpecified = true,
+                to = new[] { new contact { name = "Bianchi", address = "Via Po 2" } } });
+
+            var st = ws.checkDeliveryStatus(Cred, new[] { sms, rol }, true);
+            Assert.Equal(new[] { status.SENT, status.OUTBOX }, st.Select(s => s.status).ToArray());
+            Assert.Equal(0.2f, st[0].price, 3);
+            Assert.Equal(new[] { "+39333000001", "+39333000002" }, st[0].receivers.Select(r => r.to));
+
+            ws.modifyBehalf(Cred, rol, new contact { name = "Studio" }, "l", "sw", "lic");
+            ws.deleteMessage(Cred, fax, "l", "sw", "lic");
+            Assert.ThrowsAny<SoapException>(() => ws.checkDeliveryStatus(Cred, new[] { fax }, false));
+            ws.restoreMessage(Cred, fax, "l", "sw", "lic");
+            Assert.Equal(fax, ws.checkDeliveryStatus(Cred, new[] { fax }, false).Single().uuId);
+        }
+
+        [Fact]
+        public void ConsoleWS_Coupon_Transactions_AddressBook_Reporting()
+        {
+            var ws = Console();
+            var before = ws.getCouponInfo(Cred);
+            string id = Id(), code = Id();
+            Assert.Null(ws.importAddressBook(Cred, "sw", new[] { new contact { wkContactCoding = code, fax = "+39020000009" } }));
+            ws.sendFax(Cred, new wkMessageFAX { uuId = id, subject = "rubrica", to = new[] { new contact { wkContactCoding = code } } });
+            Assert.Equal(before.residualAmount - 0.2f, ws.getCouponInfo(Cred).residualAmount, 3);
+            var stm = ws.getCouponStatements(Cred, DateTime.Now.AddMinutes(-1), true, DateTime.Now.AddMinutes(1), true).Single(s => s.note == "rubrica");
+            Assert.Equal("+39020000009", stm.receiver);
+            Assert.StartsWith("TX-", ws.requestTransaction(Cred));
+            Assert.NotEqual(ws.requestTransaction(Cred), ws.requestTransaction(Cred));
+
+            var err = ws.removeAddressBookContacts(Cred, "sw", new[] { new contact { wkContactCoding = code }, new contact { wkContactCoding = "nessuno" } });
+            Assert.Equal("nessuno", err.Single().wkContactCoding);
+
+            string rep = Id();
+            ws.insertReportingDemand(Cred, new reportingDemand { uuId = rep, dateFrom = DateTime.Now.AddMinutes(-1), dateTo = DateTime.Now.AddMinutes(1),
+                messagesFrom = reportingMessagesFrom.TUTTI, tipoRisultato = reportingResultType.CVS }, "sw", "l", "lic");
+            var r = ws.checkReportingDemand(Cred, rep);
+            Assert.Equal(reportingStatus.DONE, r.status);
+            Assert.Contains(id + ";FAX;", Encoding.UTF8.GetString(r.result));
+            ws.deleteReport(Cred, rep, "sw", "l", "lic");
+            Assert.ThrowsAny<SoapException>(() => ws.checkReportingDemand(Cred, rep));
+        }
+
+        [Fact]
+        public void ConsoleWS_UnknownMessageId_IsAFault()
+        {
+            var ws = Console();
+            Assert.Contains("message not found", Assert.ThrowsAny<SoapException>(() => ws.checkDeliveryStatus(Cred, new[] { "nessuno" }, true)).Message);
+            Assert.ThrowsAny<SoapException>(() => ws.deleteMessage(Cred, "nessuno", "l", "sw", "lic"));
+            Assert.ThrowsAny<SoapException>(() => ws.restoreMessage(Cred, "nessuno", "l", "sw", "lic"));
+        }
+    }
+}
