@@ -2,7 +2,10 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Web.Services.Protocols;
+using System.Xml.Linq;
 using RenteRa.WebServices;
+using RenteRa.WebServices.CribisList;
+using RenteRa.WebServices.CribisProduct;
 using Xunit;
 
 namespace RenteRa.Tests
@@ -76,6 +79,30 @@ namespace RenteRa.Tests
             Assert.Contains("message not found", Assert.ThrowsAny<SoapException>(() => ws.checkDeliveryStatus(Cred, new[] { "nessuno" }, true)).Message);
             Assert.ThrowsAny<SoapException>(() => ws.deleteMessage(Cred, "nessuno", "l", "sw", "lic"));
             Assert.ThrowsAny<SoapException>(() => ws.restoreMessage(Cred, "nessuno", "l", "sw", "lic"));
+        }
+
+        [Fact]
+        public void Cribis_CompanyLookups()
+        {
+            var list = new DUListV2Service(Stub.Url + "GWJV2/services/DUListV2");
+            list.SetTimeout(10000);
+            var x = XElement.Parse(list.RicercaAnagrafica4Vfp("cribis", "secret", "01234560157"));
+            Assert.Equal("ALFA SRL", (string)x.Element("Imprese").Element("Impresa").Element("Denominazione"));
+
+            var product = new DUProductV2Service(Stub.Url + "GWJV2/services/DUProductV2");
+            product.SetTimeout(10000);
+            x = XElement.Parse(product.RicercaAnagrafiche4Vfp("cribis", "secret", "<Ricerca><Denominazione>rossi</Denominazione><Provincia>MB</Provincia></Ricerca>"));
+            Assert.Equal("RSSMRA70A01F205X", (string)x.Element("Imprese").Element("Impresa").Element("CodiceFiscale"));
+        }
+
+        [Fact]
+        public void Cribis_NoMatch_And_WrongCredentials()
+        {
+            var list = new DUListV2Service(Stub.Url + "GWJV2/services/DUListV2");
+            Assert.Equal("0", (string)XElement.Parse(list.RicercaAnagrafica4Vfp("cribis", "secret", "99999999999")).Element("NumeroImprese"));
+            Assert.ThrowsAny<SoapException>(() => list.RicercaAnagrafica4Vfp("cribis", "sbagliata", "01234560157"));
+            var product = new DUProductV2Service(Stub.Url + "GWJV2/services/DUProductV2");
+            Assert.ThrowsAny<SoapException>(() => product.RicercaAnagrafiche4Vfp("altro", "secret", "<Ricerca/>"));
         }
     }
 }
