@@ -6,6 +6,7 @@ using System.Xml.Linq;
 using RenteRa.WebServices;
 using RenteRa.WebServices.CribisList;
 using RenteRa.WebServices.CribisProduct;
+using RenteRa.WebServices.FenlabexV2;
 using Xunit;
 
 namespace RenteRa.Tests
@@ -103,6 +104,34 @@ namespace RenteRa.Tests
             Assert.ThrowsAny<SoapException>(() => list.RicercaAnagrafica4Vfp("cribis", "sbagliata", "01234560157"));
             var product = new DUProductV2Service(Stub.Url + "GWJV2/services/DUProductV2");
             Assert.ThrowsAny<SoapException>(() => product.RicercaAnagrafiche4Vfp("altro", "secret", "<Ricerca/>"));
+        }
+
+        [Fact]
+        public void CosmoNET_EveryLicenceCallIsRefused()
+        {
+            var ws = new CosmoNET_v2 { Url = Stub.Url + "cosmonet/cosmonet_v2.asmx", Timeout = 10000, TestataValue = new Testata() };
+            string tm = "T", cac = "C", id = "I", data = "";
+            byte[] stream = null, cifrato = null;
+            int err;
+            var calls = new Action[]
+            {
+                () => ws.Logon3(ref tm, "k", "d", "p", ref stream),
+                () => ws.Logon4(ref tm, "k", "d", "p", new[] { new Census() }),
+                () => ws.Logon54(ref tm, "k", "d", "p", ref stream, "r", "00-00-00-00-00-00", "N"),
+                () => ws.Logon3_CAC(ref tm, "k", "d", "p", ref stream, ref cac),
+                () => ws.Logon54_CAC(ref tm, "k", "d", "p", ref stream, "r", "00-00-00-00-00-00", "N", ref cac),
+                () => ws.LogonA(ref id, "k", "p", ref cifrato, out err),
+                () => ws.LogonA2("k", "p", "1", ref cifrato, out err),
+                () => ws.LogonA_CAC("k", "p", "1", ref cifrato, ref cac, out err),
+                () => ws.StatusLicenza("k"),
+                () => ws.StatusLicenza2("k", "01234560157"),
+                () => ws.StatusLicenza3("k", "", ref data),
+                () => ws.AttivaProtSW("k", "01234560157", "s", "i", new[] { new Census() }),
+            };
+            foreach (var call in calls)
+                Assert.Contains("Licenza rifiutata", Assert.ThrowsAny<SoapException>(call).Message);
+            Assert.Null(stream);
+            Assert.Null(cifrato);
         }
     }
 }
