@@ -267,9 +267,7 @@ namespace RenteRa.ARKonMonitorConsumi
                         serviceresponse_ARCH = HttpHelper.Get<Types.ConsumptionsAggregated>(log, url, accesstoken.Access_Token).Result;
                     }).Wait();
 
-                    // This checks the shared serviceresponse, not serviceresponse_ARCH, so an
-                    // error from the GET itself is not seen here.
-                    if ((serviceresponse.error_message ?? "") != "")
+                    if ((serviceresponse_ARCH.error_message ?? "") != "")
                         return false;
 
                     b_Success = true;
@@ -321,9 +319,7 @@ namespace RenteRa.ARKonMonitorConsumi
                         serviceresponse_LTA = HttpHelper.Get<Types.ConsumptionsAggregated>(log, url, accesstoken.Access_Token).Result;
                     }).Wait();
 
-                    // As in the archiving call, this tests the shared serviceresponse rather than
-                    // the result just fetched.
-                    if ((serviceresponse.error_message ?? "") != "")
+                    if ((serviceresponse_LTA.error_message ?? "") != "")
                         return false;
 
                     b_Success = true;
