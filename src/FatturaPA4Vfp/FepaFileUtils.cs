@@ -55,7 +55,7 @@ namespace RenteRa.FatturaPA4Vfp
             {
                 // forzo utf
 
-                byte[] utf8Bytes = Encoding.UTF8.GetBytes(Encoding.ASCII.GetString(sourceXml));
+                byte[] utf8Bytes = Encoding.UTF8.GetBytes(Encoding.ASCII.GetString(bytes));
                 using (MemoryStream ms = new MemoryStream(utf8Bytes))
                 {
                     xDoc.Load(ms);

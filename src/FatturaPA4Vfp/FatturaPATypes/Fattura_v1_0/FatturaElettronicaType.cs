@@ -325,7 +325,7 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_0 {
         /// <param name="content">Contenuto su cui validare</param>
         /// <returns>lista di errori se esistenti o lista nulla se nessun errore</returns>
         public static System.Collections.Generic.List<System.Xml.Schema.ValidationEventArgs> XsdValidate(string content) {
-            using (System.Xml.XmlReader xmlReader = System.Xml.XmlReader.Create(content)) {
+            using (System.Xml.XmlReader xmlReader = System.Xml.XmlReader.Create(new System.IO.StringReader(content))) {
                 return XsdValidate(xmlReader);
             }
         }

@@ -282,7 +282,7 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_1 {
         public static List<ValidationEventArgs> XsdValidate(String content)
         {
             XmlReader reader;
-            using (reader = XmlReader.Create(content))
+            using (reader = XmlReader.Create(new StringReader(content)))
             {
                 return FatturaElettronicaType.XsdValidate(reader);
             }
