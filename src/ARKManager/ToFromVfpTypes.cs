@@ -3,8 +3,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using RenteRa.Extensions;
 
-using RenteRa.ARKManager.WSProxy.Client.DranotraWsClient;
-
 namespace RenteRa.ARKManager
 {
     /// <summary>
@@ -366,8 +364,8 @@ namespace RenteRa.ARKManager
                 DescrizioneErrore = obj.DescrizioneErrore,
                 DescrizioneWarning = obj.DescrizioneWarning,
                 Esito = obj.Esito,
-                InfoResult = obj.InfoResult.Select(o => o.ToStatusDoc4Vfp()).ToArray(),
-                InfoResultLength = obj.InfoResult.Length,
+                InfoResult = obj.InfoResult?.Select(o => o.ToStatusDoc4Vfp()).ToArray(),
+                InfoResultLength = obj.InfoResult?.Length ?? 0,
             };
         }
         /// <summary>

@@ -97,7 +97,7 @@ namespace RenteRa.ARKManager
             // logged.
             if (ticketResultWS != null)
             {
-                log.LogConditional(ticketResultWS, !errMsg.IsNullOrEmpty());
+                log.LogConditional(typeof(TicketWS), ticketResultWS, !errMsg.IsNullOrEmpty());
             }
             else
             {
@@ -148,7 +148,7 @@ namespace RenteRa.ARKManager
 
             // Both the request XML and the result are logged only when the outcome is KO.
             log.LogConditional("SOAP XML Req: \n " + ws?.Xml, resFromWs.Esito == TEsito.KO);
-            log.LogConditional(resFromWs, resFromWs.Esito == TEsito.KO);
+            log.LogConditional(typeof(RispostaWS), resFromWs, resFromWs.Esito == TEsito.KO);
             return resFromWs;
         }
 
@@ -183,7 +183,7 @@ namespace RenteRa.ARKManager
             }
 
             log.LogConditional("SOAP XML Req: \n " + ws?.Xml, res.Esito == TEsito.KO);
-            log.LogConditional(res, res.Esito == TEsito.KO);
+            log.LogConditional(typeof(DocumentResultWS4Vfp), res, res.Esito == TEsito.KO);
             return res;
         }
 
@@ -216,7 +216,7 @@ namespace RenteRa.ARKManager
             }
 
             log.LogConditional("SOAP XML Req: \n " + ws?.Xml, res.Esito == TEsito.KO);
-            log.LogConditional(res, res.Esito == TEsito.KO);
+            log.LogConditional(typeof(DocumentResultWS4Vfp), res, res.Esito == TEsito.KO);
             return res;
         }
 
@@ -244,7 +244,7 @@ namespace RenteRa.ARKManager
             }
 
             log.LogConditional("SOAP XML Req: \n " + ws?.Xml, docFromWs.Esito == TEsito.KO);
-            log.LogConditional(docFromWs, docFromWs.Esito == TEsito.KO);
+            log.LogConditional(typeof(DocumentInfoWS4Vfp), docFromWs, docFromWs.Esito == TEsito.KO);
             return docFromWs;
         }
 
@@ -268,7 +268,7 @@ namespace RenteRa.ARKManager
             }
 
             log.LogConditional("SOAP XML Req: \n " + ws?.Xml, resFromWs.Esito == TEsito.KO);
-            log.LogConditional(resFromWs, resFromWs.Esito == TEsito.KO);
+            log.LogConditional(typeof(RispostaWS), resFromWs, resFromWs.Esito == TEsito.KO);
             return resFromWs;
         }
 
@@ -293,7 +293,7 @@ namespace RenteRa.ARKManager
             }
 
             log.LogConditional("SOAP XML Req: \n " + ws?.Xml, infolic4Vfp.Esito == TEsito.KO);
-            log.LogConditional(infolic4Vfp, infolic4Vfp.Esito == TEsito.KO);
+            log.LogConditional(typeof(InfoLicenzaWS4Vfp), infolic4Vfp, infolic4Vfp.Esito == TEsito.KO);
             return infolic4Vfp;
         }
 
@@ -321,7 +321,7 @@ namespace RenteRa.ARKManager
             }
 
             log.LogConditional("SOAP XML Req: \n " + ws?.Xml, infolic4Vfp.Esito == TEsito.KO);
-            log.LogConditional(infolic4Vfp, infolic4Vfp.Esito == TEsito.KO);
+            log.LogConditional(typeof(InfoLicenzaArkON4Vfp), infolic4Vfp, infolic4Vfp.Esito == TEsito.KO);
             return infolic4Vfp;
         }
 
@@ -349,7 +349,7 @@ namespace RenteRa.ARKManager
             }
 
             log.LogConditional("SOAP XML Req: \n " + ws?.Xml, statusDoc4Vfp.Esito == TEsito.KO);
-            log.LogConditional(statusDoc4Vfp, statusDoc4Vfp.Esito == TEsito.KO);
+            log.LogConditional(typeof(StatusDocResultWS4Vfp), statusDoc4Vfp, statusDoc4Vfp.Esito == TEsito.KO);
             return statusDoc4Vfp;
         }
 
@@ -407,7 +407,7 @@ namespace RenteRa.ARKManager
             }
 
             log.LogConditional("SOAP XML Req: \n " + ws?.Xml, resFromWs.Esito == TEsito.KO);
-            log.LogConditional(resFromWs, resFromWs.Esito == TEsito.KO);
+            log.LogConditional(typeof(RispostaWS), resFromWs, resFromWs.Esito == TEsito.KO);
             return resFromWs;
         }
 

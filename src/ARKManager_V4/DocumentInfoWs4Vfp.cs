@@ -377,7 +377,7 @@ namespace RenteRa.ARKManager_V4
     }
 
     /// <summary>
-    /// InfoResult must not be null, because both Select and Length are used on it. The Length is
+    /// A null InfoResult (as in a KO answer) gives a null array and a Length of 0. The Length is
     /// stored separately so the host can read the count without measuring the array.
     /// </summary>
     internal static StatusDocResultWS4Vfp ToStatusDocWS4Vfp(this StatusDocResultWS obj)
@@ -388,8 +388,8 @@ namespace RenteRa.ARKManager_V4
         DescrizioneErrore = obj.DescrizioneErrore,
         DescrizioneWarning = obj.DescrizioneWarning,
         Esito = obj.Esito,
-        InfoResult = obj.InfoResult.Select(o => o.ToStatusDoc4Vfp()).ToArray(),
-        InfoResultLength= obj.InfoResult.Length
+        InfoResult = obj.InfoResult?.Select(o => o.ToStatusDoc4Vfp()).ToArray(),
+        InfoResultLength= obj.InfoResult?.Length ?? 0
       };
     }
 

@@ -151,7 +151,7 @@ namespace RenteRa.ARKManager_V4
             
             // The request XML is logged only when errMsg is non-empty, so a successful login
             // writes nothing here.
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, !errMsg.IsNullOrEmpty(), false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, !errMsg.IsNullOrEmpty(), false);
 
             // After a transport exception there is no server response, so only the error text is
             // logged in that case.
@@ -227,7 +227,7 @@ namespace RenteRa.ARKManager_V4
                 }
             
             // Both the request and the response are logged only when the result is KO.
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, resp.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, resp.Esito == TEsito.KO, false);
             log.LogConditional(typeof(RispostaWS), resp, resp.Esito == TEsito.KO, false);
 
             return resp;
@@ -298,7 +298,7 @@ namespace RenteRa.ARKManager_V4
                     }
                 }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, resp4Vfp.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, resp4Vfp.Esito == TEsito.KO, false);
             log.LogConditional(typeof(DocumentResultWS4Vfp), resp4Vfp, resp4Vfp.Esito == TEsito.KO, false);
 
             return resp4Vfp;
@@ -358,7 +358,7 @@ namespace RenteRa.ARKManager_V4
                     }
                 }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, resp4Vfp.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, resp4Vfp.Esito == TEsito.KO, false);
             log.LogConditional(typeof(DocTypeOnLTADocumentResult4Vfp), resp4Vfp, resp4Vfp.Esito == TEsito.KO, false);
 
             return resp4Vfp;
@@ -420,7 +420,7 @@ namespace RenteRa.ARKManager_V4
                     }
                 }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, resp4Vfp.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, resp4Vfp.Esito == TEsito.KO, false);
             log.LogConditional(typeof(DocumentResultWS4Vfp), resp4Vfp, resp4Vfp.Esito == TEsito.KO, false);
 
             return resp4Vfp;
@@ -464,7 +464,7 @@ namespace RenteRa.ARKManager_V4
                     }
                 }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, info4Vfp.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, info4Vfp.Esito == TEsito.KO, false);
             log.LogConditional(typeof(DocumentInfoWS4Vfp), info4Vfp, info4Vfp.Esito == TEsito.KO, false);
 
             return info4Vfp;
@@ -500,7 +500,7 @@ namespace RenteRa.ARKManager_V4
                     }
                 }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, resp.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, resp.Esito == TEsito.KO, false);
             log.LogConditional(typeof(RispostaWS), resp, resp.Esito == TEsito.KO, false);
 
             return resp;
@@ -538,7 +538,7 @@ namespace RenteRa.ARKManager_V4
                     }
                 }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, info4Vfp.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, info4Vfp.Esito == TEsito.KO, false);
             log.LogConditional(typeof(InfoLicenzaWS4Vfp), info4Vfp, info4Vfp.Esito == TEsito.KO, false);
 
             return info4Vfp;
@@ -576,7 +576,7 @@ namespace RenteRa.ARKManager_V4
                     }
                 }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, info4Vfp.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, info4Vfp.Esito == TEsito.KO, false);
             log.LogConditional(typeof(InfoLicenzaArkON4Vfp), info4Vfp, info4Vfp.Esito == TEsito.KO, false);
 
             return info4Vfp;
@@ -630,7 +630,7 @@ namespace RenteRa.ARKManager_V4
                 }
             }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, infoMisureDelServizio.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, infoMisureDelServizio.Esito == TEsito.KO, false);
             log.LogConditional(typeof(WKI_MisureDelServizio4Vfp), infoMisureDelServizio, infoMisureDelServizio.Esito == TEsito.KO, false);
 
             return infoMisureDelServizio;
@@ -693,7 +693,7 @@ namespace RenteRa.ARKManager_V4
                     }
                 }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, infoCustom.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, infoCustom.Esito == TEsito.KO, false);
             log.LogConditional(typeof(WKI_CustomerPurchase4Vfp), infoCustom, infoCustom.Esito == TEsito.KO, false);
 
             return infoCustom;
@@ -742,7 +742,7 @@ namespace RenteRa.ARKManager_V4
                     }
                 }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, result4Vfp.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, result4Vfp.Esito == TEsito.KO, false);
             log.LogConditional(typeof(GetDocTypeOnLTAUserResult4Vfp), result4Vfp, result4Vfp.Esito == TEsito.KO, false);
 
             return result4Vfp;
@@ -785,7 +785,7 @@ namespace RenteRa.ARKManager_V4
                     }
                 }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, infoStat4Vfp.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, infoStat4Vfp.Esito == TEsito.KO, false);
             log.LogConditional(typeof(StatusDocResultWS4Vfp), infoStat4Vfp, infoStat4Vfp.Esito == TEsito.KO, false);
 
             return infoStat4Vfp;
@@ -893,7 +893,7 @@ namespace RenteRa.ARKManager_V4
                     }
                 }
 
-            log.LogConditional("SOAP XML Req: \n " + ws.Xml, resp.Esito == TEsito.KO, false);
+            log.LogConditional("SOAP XML Req: \n " + ws?.Xml, resp.Esito == TEsito.KO, false);
             log.LogConditional(typeof(RispostaWS), resp, resp.Esito == TEsito.KO, false);
 
             return resp;
