@@ -58,15 +58,17 @@ namespace StubServer
             var m = client.GetMethod(body.Name.LocalName);
             if (m == null) { Soap.Fault(ctx, "Unknown operation " + body.Name, "soap:Client"); return; }
             object result;
+            XmlSerializer answerSerializer;
             lock (this)
             {
+                answerSerializer = Serializer(m, body.Name.NamespaceName, true);
                 var args = (object[])Serializer(m, body.Name.NamespaceName, false).Deserialize(System.Xml.XmlReader.Create(new StringReader(body.ToString())));
                 var p = m.GetParameters().Select((x, i) => new { x.Name, V = args[i] }).ToDictionary(x => x.Name, x => x.V);
                 try { result = Call(m.Name, p, m.ReturnType); }
                 catch (Exception ex) { Soap.Fault(ctx, ex.Message); return; }
             }
             var answer = new StringWriter();
-            Serializer(m, body.Name.NamespaceName, true).Serialize(answer, new[] { result });
+            answerSerializer.Serialize(answer, new[] { result });
             Soap.Reply(ctx, XElement.Parse(answer.ToString()));
         }
 

@@ -9,14 +9,19 @@ using G4 = RenteRa.ARKManagerV4;
 namespace RenteRa.Tests
 {
     /// <summary>The document archive clients (V3 and V4 VfpProxy) against the archive stand-in.</summary>
-    public class ArkTests
+    public class ArkTests : IDisposable
     {
         private static string Url3 => Stub.Url + "ark/v3/arkservicev3.asmx";
         private static string Url4 => Stub.Url + "ark/v4/ArkServiceV4.asmx";
 
-        private static string TempFile(int size)
+        private readonly System.Collections.Generic.List<string> files = new System.Collections.Generic.List<string>();
+
+        public void Dispose() => files.ForEach(File.Delete);
+
+        private string TempFile(int size)
         {
             var path = Path.GetTempFileName();
+            files.Add(path);
             File.WriteAllBytes(path, Enumerable.Range(0, size).Select(i => (byte)(i * 7)).ToArray());
             return path;
         }
@@ -141,7 +146,7 @@ namespace RenteRa.Tests
         public void V3_FileLargerThanChunkSize_GoesUpInChunks()
         {
             var p = Connect3();
-            var file = TempFile(2048000 * 2 + 5);
+            var file = TempFile(2048000 + 1);
             var res = p.RegistraDocumento(file, Doc3(), false, false);
             Assert.Equal(V3.TEsito.OK, res.Esito);
             Assert.Equal(File.ReadAllBytes(file), p.ReadDocumento(res.IDAnagraficaDocumento, true).File);
