@@ -33,6 +33,11 @@ namespace RenteRa.Extensions
         {
             return row[i].CastDbValueTo<T>();
         }
+
+        internal static SqlColumnMetadata ToSqlColumnMetadata(this DataRow row)
+        {
+            return new SqlColumnMetadata(row);
+        }
     }
     #endregion
 }

@@ -20,7 +20,7 @@ namespace RenteRa.MsRs
             using (DirectPrintEng engine = new DirectPrintEng())
             {
                 engine.export(report,printerSettings);
-                engine.print();
+                engine.print(printerSettings);
             }
         }
 
@@ -62,15 +62,15 @@ namespace RenteRa.MsRs
             return stream;
         }
 
-        private void print()
+        private void print(PrinterSettings printerSettings)
         {
             if (streams == null || streams.Count == 0)
                 throw new Exception("Error: no stream to print.");
             PrintDocument printDoc = new PrintDocument();
-            // The printer settings are ignored; output goes to the default printer, which must
-            // exist.
+            // Output goes to the printer of the given settings, which must exist.
+            printDoc.PrinterSettings = printerSettings;
             if (!printDoc.PrinterSettings.IsValid)
-                throw new Exception("Error: cannot find the default printer.");
+                throw new Exception("Error: cannot find the printer.");
             else
             {
                 printDoc.PrintPage += new

@@ -11,7 +11,6 @@ using System.Xml;
 using Microsoft.Reporting.WinForms;
 
 using RenteRa.Extensions;
-using RenteRa.MsSql;
 
 using System.Data.SqlClient;
 
@@ -166,11 +165,8 @@ namespace RenteRa.MsRs {
             //
 
             var dataSetsNode = doc.SelectSingleNode("r:Report/r:DataSets", nsMgr);
-            // A report with no DataSets section returns at this point. This skips subreports,
-            // drill-throughs, parameters and scaling, and leaves RdlContent null.
-            if (dataSetsNode == null) return;
 
-            XmlNodeList dataSetNodes = dataSetsNode.SelectNodes("r:DataSet", nsMgr);
+            XmlNodeList dataSetNodes = dataSetsNode?.SelectNodes("r:DataSet", nsMgr);
             if (dataSetNodes != null)
                 foreach (XmlNode dsNode in dataSetNodes) {
                     if (dsNode.Attributes == null) continue;

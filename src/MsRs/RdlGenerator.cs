@@ -25,7 +25,7 @@ namespace RenteRa.MsRs {
             string connString = OdbcConnectionStringHlpr.ToSqlConnectionString(odbcAdbConnectionString);
             DataTable sch;
             using (SqlConnection conn = new SqlConnection(connString))
-            using (SqlDataReader stmt = conn.ExecuteReader(query))
+            using (SqlDataReader stmt = (SqlDataReader)conn.ExecuteReader(query))
                 sch = stmt.GetSchemaTable();
 
             // The template must hold one sample column per ColType, in the same position in

@@ -99,7 +99,7 @@ namespace RenteRa.MsRs {
 		public void DirectPrint() {
             // The form is built only to get a configured LocalReport and printer settings; it is
             // never shown.
-            using (ShowReportUI reportUI = new ShowReportUI(rdlHelper, rdlContentLoader, reportParameters, null, null, null)) {
+            using (ShowReportUI reportUI = new ShowReportUI(rdlHelper, rdlContentLoader, reportParameters, defaultPrinter, null, null)) {
 				DirectPrintEng.Print(reportUI.ReportViewer.LocalReport, reportUI.ReportViewer.PrinterSettings);
             }
 		}

@@ -1,0 +1,100 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using RenteRa.MsRs;
+using Xunit;
+
+namespace RenteRa.Tests
+{
+    public class ReportsTests
+    {
+        // Plays the VFP content loader, whose methods the report engine calls by name.
+        public class Loader
+        {
+            public string LoadReportDefinition(string reportPath)
+            {
+                if (reportPath != "/reports/Listino") throw new FileNotFoundException("Report not found", reportPath);
+                return Rdl;
+            }
+
+            // Closes the preview window as soon as it has been shown.
+            public void AdjustReportViewerControl(object reportViewer)
+            {
+                var form = ((Control)reportViewer).FindForm();
+                form.Shown += (s, e) => form.BeginInvoke(new Action(form.Close));
+            }
+
+            public bool OnHyperlink(string hyperlink) => false;
+        }
+
+        const string Rdl = @"<Report xmlns=""http://schemas.microsoft.com/sqlserver/reporting/2010/01/reportdefinition"">
+  <ReportParameters>
+    <ReportParameter Name=""Titolo""><DataType>String</DataType><DefaultValue><Values><Value>Listino</Value></Values></DefaultValue></ReportParameter>
+    <ReportParameter Name=""Codici""><DataType>Integer</DataType><MultiValue>true</MultiValue>
+      <DefaultValue><Values><Value>1</Value><Value>2</Value></Values></DefaultValue></ReportParameter>
+  </ReportParameters>
+  <ReportSections><ReportSection><Body><ReportItems>
+    <Textbox Name=""T1""><Paragraphs><Paragraph><TextRuns><TextRun><Value>=Parameters!Titolo.Value</Value></TextRun></TextRuns></Paragraph></Paragraphs></Textbox>
+    <Textbox Name=""T2""><Paragraphs><Paragraph><TextRuns><TextRun><Value>=Parameters!Codici.Value</Value></TextRun></TextRuns></Paragraph></Paragraphs></Textbox>
+  </ReportItems></Body></ReportSection></ReportSections>
+</Report>";
+
+        static ReportEng Engine() => new ReportEng("/reports/Listino", 1, null, new Loader());
+
+        [Fact]
+        public void Parameters_Read_And_Set()
+        {
+            var eng = Engine();
+            Assert.Equal(new[] { "Titolo", "Codici" }, eng.GetReportParameters().Select(p => p.Name));
+            eng.SetReportParameter("Titolo", "Prezzi");
+            eng.SetMultivalueParameter("Codici", new[] { "7", "8" });
+            Assert.Equal("Prezzi", eng.GetReportParameter("Titolo").Values[0]);
+            Assert.Equal(new[] { "7", "8" }, eng.GetReportParameter("Codici").Values.Cast<string>());
+            Assert.Empty(eng.GetDataSets());
+            Assert.Null(eng.GetDataSet("Righe"));
+            Assert.NotNull(eng.ReportViewerVersion);
+        }
+
+        [Fact]
+        public void ExportTo_Each_Format()
+        {
+            var eng = Engine();
+            eng.SetReportParameter("Titolo", "Prezzi");
+            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")));
+            var extensions = new[] { "xlsx", "docx", "pdf", "tif", "xls", "doc" };
+            foreach (ReportExportFormat format in Enum.GetValues(typeof(ReportExportFormat)))
+            {
+                var file = eng.ExportTo(Path.Combine(dir.FullName, "listino.txt"), format);
+                Assert.Equal(Path.Combine(dir.FullName, "listino." + extensions[(int)format]), file);
+                var bytes = File.ReadAllBytes(file);
+                if (format == ReportExportFormat.Image)
+                    Assert.Equal("II*", System.Text.Encoding.ASCII.GetString(bytes, 0, 3));
+                else
+                    Assert.Equal("Prezzi\r\n1, 2", System.Text.Encoding.UTF8.GetString(bytes));
+            }
+            dir.Delete(true);
+        }
+
+        [Fact]
+        public void ShowUI_Restores_And_Returns_Layout()
+        {
+            var layout = "<UISettings><WindowState>Normal</WindowState><DisplayMode>PrintLayout</DisplayMode>"
+                + "<Position Left=\"10\" Top=\"20\" /><Dimension Width=\"600\" Height=\"400\" /><Zoom ZoomMode=\"Percent\" ZoomPercent=\"150\" /></UISettings>";
+            var saved = Engine().ShowUI(0, layout);
+            Assert.Contains("<DisplayMode>PrintLayout</DisplayMode>", saved);
+            Assert.Contains("Width=\"600\"", saved);
+            Assert.Contains("ZoomPercent=\"150\"", saved);
+        }
+
+        [Fact]
+        public void Errors_UnknownParameter_WrongValueCount_MissingReport()
+        {
+            var eng = Engine();
+            Assert.Contains("Titolo,Codici", Assert.ThrowsAny<Exception>(() => eng.SetReportParameter("Anno", "2026")).Message);
+            Assert.Contains("attesi 2 valori", Assert.ThrowsAny<Exception>(() => eng.SetMultivalueParameter("Codici", new[] { "7" })).Message);
+            var e = Assert.ThrowsAny<Exception>(() => new ReportEng("/reports/Manca", 1, null, new Loader()));
+            Assert.IsType<FileNotFoundException>(e.InnerException);
+        }
+    }
+}
