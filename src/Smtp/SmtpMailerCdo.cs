@@ -67,10 +67,13 @@ namespace RenteRa.Smtp
 
         public void ResetMsg()
         {
+            var fields = _msg.Fields;
             _msg = null;
-            // The new message has none of the server, port, send-method, security or credential
+            // The new message keeps the server, port, send-method, security and credential
             // fields set by the constructor and setters.
             _msg = new MailMessage();
+            foreach (System.Collections.DictionaryEntry field in fields)
+                Util.AddOrUpdate(_msg.Fields, (string)field.Key, field.Value);
          }
         #region Disposable
         public void Dispose()
@@ -143,7 +146,7 @@ namespace RenteRa.Smtp
             {
                 // Each call appends after a comma separator, so addresses accumulate on the
                 // current message.
-                _msg.To = $"{_msg.To}, {address}";
+                _msg.To = string.IsNullOrEmpty(_msg.To) ? address : $"{_msg.To}, {address}";
                 return "";
             }
             catch (Exception ex)
@@ -155,7 +158,7 @@ namespace RenteRa.Smtp
         {
             try
             {
-                _msg.Cc = $"{_msg.Cc}, {address}";
+                _msg.Cc = string.IsNullOrEmpty(_msg.Cc) ? address : $"{_msg.Cc}, {address}";
                 return "";
             }
             catch (Exception ex)
@@ -167,7 +170,7 @@ namespace RenteRa.Smtp
         {
             try
             {
-                _msg.Bcc = $"{_msg.Bcc}, {address}";
+                _msg.Bcc = string.IsNullOrEmpty(_msg.Bcc) ? address : $"{_msg.Bcc}, {address}";
                 return "";
             }
             catch (Exception ex)

@@ -38,7 +38,8 @@ namespace RenteRa.Smtp
                 Host = host,
                 Port = port,
                 DeliveryMethod = SmtpDeliveryMethod.Network,
-                UseDefaultCredentials = true, //per non bloccarsi su q.server Network 
+                // What UseDefaultCredentials = true sets on .NET Framework (Mono's setter throws).
+                Credentials = CredentialCache.DefaultNetworkCredentials, //per non bloccarsi su q.server Network 
                 Timeout = (timeout > 0 ? timeout : 100)*1000
             };
             _msg = new MailMessage();
@@ -80,10 +81,10 @@ namespace RenteRa.Smtp
                 // Adds a new AlternateView on every call. Views from earlier Send calls stay on
                 // the message until ResetMsg.
                 prepareMsgBeforeSend();
-                // With HtmlBody on, Body is swapped to plain text only for the send, so the
-                // message body becomes the text part while the HTML travels in the AlternateView
-                // added by prepareMsgBeforeSend. The HTML is put back only when the send succeeds;
-                // if _client.Send throws, Body is left holding the plain text.
+                // With HtmlBody on, Body is swapped to plain text (and IsBodyHtml off) only for the
+                // send, so the message body becomes the text/plain part while the HTML travels in the
+                // AlternateView added by prepareMsgBeforeSend. The HTML is put back only when the send
+                // succeeds; if _client.Send throws, Body is left holding the plain text.
                 if (!HtmlBody)
                 {
                     _client.Send(_msg);
@@ -98,12 +99,14 @@ namespace RenteRa.Smtp
 
                     //Imposta il Body al plain text per creare correttamente l'AlternateView
                     _msg.Body = testo;
+                    _msg.IsBodyHtml = false;
 
                     //Invia il messaggio
                     _client.Send(_msg);
 
                     //Reimposta l'html nel Body (ora nell'AlternateView).
                     _msg.Body = html;
+                    _msg.IsBodyHtml = true;
                 }
                 return "";
             }
@@ -508,7 +511,8 @@ namespace RenteRa.Smtp
         /// </summary>
         public void UseDefaultCredentials()
         {
-            _client.UseDefaultCredentials = true;
+            // What UseDefaultCredentials = true sets on .NET Framework (Mono's setter throws).
+            _client.Credentials = CredentialCache.DefaultNetworkCredentials;
         }
 
         /// <summary>
