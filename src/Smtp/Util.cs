@@ -59,15 +59,17 @@ namespace RenteRa.Smtp
             imagePath2Cid = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             var doc = new HtmlDocument();
             doc.Load(htmlFile, Encoding.UTF8);
-            string folder = Path.GetDirectoryName(Path.GetFullPath(htmlFile));
+            var baseUri = new Uri(Path.GetFullPath(htmlFile));
             var images = doc.DocumentNode.SelectNodes("//img[@src]");
             if (images != null)
                 foreach (var img in images)
                 {
+                    // cid:, http:, data: and missing files are left as they are
+                    Uri uri;
                     string src = HtmlEntity.DeEntitize(img.GetAttributeValue("src", ""));
-                    if (src.Length == 0 || src.Contains(":") || src.StartsWith("//"))
-                        continue; // cid:, http:, data:, file:, absolute Windows paths: left as they are
-                    string path = Path.GetFullPath(Path.Combine(folder, Uri.UnescapeDataString(src)));
+                    if (src.Length == 0 || !Uri.TryCreate(baseUri, src, out uri) || !uri.IsFile)
+                        continue;
+                    string path = Uri.UnescapeDataString(uri.LocalPath); // Mono leaves %xx in LocalPath
                     if (!File.Exists(path))
                         continue;
                     string cid;
