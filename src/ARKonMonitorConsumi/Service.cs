@@ -179,6 +179,8 @@ namespace RenteRa.ARKonMonitorConsumi
         /// </summary>
         public Types.ServiceResponse GetConsumption_Aggregated(string codstudio, int anno)
         {
+            // A new codstudio gets its own business relation; the same one keeps reusing it.
+            if (this.codstudio != codstudio) this.consumerId = "";
             this.codstudio = codstudio;
             this.anno = anno;
 
@@ -192,8 +194,7 @@ namespace RenteRa.ARKonMonitorConsumi
                     if (accesstoken.DateExpires.CompareTo(DateTime.Now) < 0)
                     b_Success = GetToken();
 
-                // The business relation is looked up only once per instance. After that, the
-                // stored consumerId is reused even if a different codstudio is passed in later.
+                // The business relation is looked up once per codstudio.
                 if (b_Success && this.consumerId == "")
                     b_Success = GetBusinessRelations();
 

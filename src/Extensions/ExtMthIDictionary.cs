@@ -96,9 +96,8 @@ namespace RenteRa.Extensions
                 if (value is bool) nameValues.Add(parm.Key, value.ToString().ToLower());
                 else nameValues.Add(parm.Key, value.ToString());
             }
-            // Decodes the form encoding, then escapes the result as a URI string. Characters such
-            // as '&' or '=' inside values therefore end up unescaped.
-            return Uri.EscapeUriString(HttpUtility.UrlDecode(nameValues.ToString()));
+            // As the form encoding, with spaces escaped as %20 ('+' inside values is already %2b).
+            return nameValues.ToString().Replace("+", "%20");
         }
 
         internal static void AddIfNotNull<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key, TValue value)

@@ -27,11 +27,11 @@ namespace RenteRa.Extensions
         }
 
         /// <summary>
-        /// Reads column i of the row in T, by the same rule as CastDbValueTo.
+        /// Reads column i of the row in T, by the same rule as CastDbValueTo; a NULL cell gives the default value of T.
         /// </summary>
         internal static T Get<T>(this DataRow row, int i)
         {
-            return row[i].CastDbValueTo<T>();
+            return row.IsNull(i) ? default(T) : row[i].CastDbValueTo<T>();
         }
 
         internal static SqlColumnMetadata ToSqlColumnMetadata(this DataRow row)

@@ -122,9 +122,12 @@ namespace RenteRa.FatturaPA4Vfp
 
 
             bool isStartMatch = content.Take(MimeP7mStartBytes.Length).SequenceEqual(MimeP7mStartBytes);
+            // Line breaks after the end marker are allowed.
+            int length = content.Length;
+            while (length > 0 && (content[length - 1] == 0x0A || content[length - 1] == 0x0D)) length--;
             // Content shorter than the end marker makes the Skip count negative, which LINQ treats
             // as zero.
-            bool isEndMatch = content.Skip(content.Length - MimeP7mEndBytes.Length).Take(MimeP7mEndBytes.Length).SequenceEqual(MimeP7mEndBytes);
+            bool isEndMatch = content.Skip(length - MimeP7mEndBytes.Length).Take(MimeP7mEndBytes.Length).SequenceEqual(MimeP7mEndBytes);
 
             // Both markers must be present; the bytes between them are kept with CR and LF
             // removed.
@@ -132,7 +135,7 @@ namespace RenteRa.FatturaPA4Vfp
             {
                 //rimuovo le prime (Mime P7m Start Bytes) di inizio
                 //rimuovo le ultime (MimeP7mEnd Bytes) esteriori
-                base64Content = new byte[content.Length - MimeP7mStartBytes.Length - MimeP7mEndBytes.Length];
+                base64Content = new byte[length - MimeP7mStartBytes.Length - MimeP7mEndBytes.Length];
                 Array.Copy(content, MimeP7mStartBytes.Length, base64Content, 0, base64Content.Length);
                 base64Content = base64Content
                                 .Where(b => b != 0x0A && b != 0x0D) // rimuovere i possibili caratteri di nuova riga (<LF><CR>)

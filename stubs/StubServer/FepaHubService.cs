@@ -106,6 +106,8 @@ namespace StubServer
             e.Code = random.Next(100000, 1000000).ToString();
             eulas.Add(e);
             SentCodes[e.Id] = e.Code;
+            // The "e-mail": whoever runs the stand-in reads the code here.
+            Console.WriteLine($"EULA {e.Id}: validation code {e.Code} sent to {e.Email}");
             Http.Json(ctx, 200, e.Id);
         }
 

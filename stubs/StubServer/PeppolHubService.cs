@@ -19,7 +19,8 @@ namespace StubServer
     {
         private readonly Settings settings;
         private readonly HashSet<string> sessions = new HashSet<string>();
-        private readonly Dictionary<string, Dictionary<string, string>> companies = new Dictionary<string, Dictionary<string, string>>();
+        /// <summary>The companies held, by identifierCode (read by the tests).</summary>
+        public static readonly Dictionary<string, Dictionary<string, string>> Companies = new Dictionary<string, Dictionary<string, string>>();
         private readonly Dictionary<string, Dictionary<string, string>> users = new Dictionary<string, Dictionary<string, string>>();
         private readonly HashSet<string> links = new HashSet<string>();
         private readonly List<Dictionary<string, string>> documents = new List<Dictionary<string, string>>();
@@ -63,7 +64,7 @@ namespace StubServer
         private Dictionary<string, object> Hub(string op, NameValueCollection p)
         {
             var id = p["identifierCode"] ?? "";
-            companies.TryGetValue(id, out var company);
+            Companies.TryGetValue(id, out var company);
             if (company == null && op != "save-user" && op != "save-company") return Result("ERROR", "404 company " + id + " not found");
             switch (op)
             {
@@ -71,7 +72,7 @@ namespace StubServer
                     if (company != null) return Result("ERROR", "409 company " + id + " already exists");
                     if (id == "" || string.IsNullOrEmpty(p["vatCode"]) || string.IsNullOrEmpty(p["legalName"]))
                         return Result("ERROR", "400 identifierCode, vatCode and legalName are required");
-                    companies[id] = ToDict(p);
+                    Companies[id] = ToDict(p);
                     return Result("SUCCESS", "");
                 case "update-company":
                     foreach (var k in p.AllKeys) company[k] = p[k];

@@ -14,7 +14,8 @@ namespace RenteRa.Tests
         [Fact]
         public void MonitorConsumi_GetConsumptionAggregated()
         {
-            var r = Consumi().GetConsumption_Aggregated("STUDIO01", 2025);
+            var s = Consumi();
+            var r = s.GetConsumption_Aggregated("STUDIO01", 2025);
             Assert.Null(r.error_message);
             var c = Assert.IsType<ARKonMonitorConsumi.Types.ConsumptionsAggregated4Vfp>(r.response);
             Assert.Equal("lta", c.ProductId);
@@ -22,6 +23,8 @@ namespace RenteRa.Tests
             Assert.Equal(4.0, c.mbUtilizzati);
             Assert.Equal(10.0, c.mbPrenotati);
             Assert.Equal(new DateTime(2025, 9, 1), c.dataAgg_Util);
+            // The same instance asked for another studio gives that studio's figures.
+            Assert.Equal(7, ((ARKonMonitorConsumi.Types.ConsumptionsAggregated4Vfp)s.GetConsumption_Aggregated("STUDIO02", 2025).response).numDocumenti);
         }
 
         [Fact]

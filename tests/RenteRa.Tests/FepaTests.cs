@@ -102,6 +102,19 @@ namespace RenteRa.Tests
         }
 
         [Fact]
+        public void ControlliSdiValidation_CassaWithoutRitenuta_Passes()
+        {
+            var tools = new FepaTools();
+            foreach (var (version, xsd) in new[] { ("1.0", FepaXsdVersion.FepaXsd10), ("1.1", FepaXsdVersion.FepaXsd11), ("1.2", FepaXsdVersion.FepaXsd12) })
+            {
+                var file = Invoice("fattura.xml", version);
+                File.WriteAllText(file, File.ReadAllText(file).Replace("<Numero>42</Numero>",
+                    "<Numero>42</Numero><DatiCassaPrevidenziale><TipoCassa>TC01</TipoCassa><AliquotaIVA>22.00</AliquotaIVA></DatiCassaPrevidenziale>"));
+                Assert.Equal("", tools.ControlliSdiValidation(file, xsd));
+            }
+        }
+
+        [Fact]
         public void FirmaFattura_WritesSignedP7m()
         {
             var tools = new FepaTools();
@@ -126,7 +139,9 @@ namespace RenteRa.Tests
             var b64 = Convert.ToBase64String(der, Base64FormattingOptions.InsertLineBreaks);
             File.WriteAllText(file + ".b64.p7m", b64);
             File.WriteAllText(file + ".pem.p7m", "-----BEGIN PKCS7-----\r\n" + b64 + "\r\n-----END PKCS7-----");
-            foreach (var p7m in new[] { ".p7m", ".b64.p7m", ".pem.p7m" })
+            File.WriteAllText(file + ".crlf.p7m", "-----BEGIN PKCS7-----\r\n" + b64 + "\r\n-----END PKCS7-----\r\n");
+            File.WriteAllText(file + ".lf.p7m", "-----BEGIN PKCS7-----\n" + b64.Replace("\r\n", "\n") + "\n-----END PKCS7-----\n");
+            foreach (var p7m in new[] { ".p7m", ".b64.p7m", ".pem.p7m", ".crlf.p7m", ".lf.p7m" })
             {
                 Assert.Equal("", tools.ExtractContent(file + p7m, file + p7m + ".xml"));
                 Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(file + p7m + ".xml"));
@@ -198,10 +213,17 @@ namespace RenteRa.Tests
         {
             var hub = Hub();
             var lic = NewLicence();
-            var id = int.Parse(hub.EulaInsertEx(new EulaEx { Prodotto = "RENTERA", Licenza = lic, Email = "a@b.it", PIvaManlevate = new[] { new PIvaRagSoc { PartitaIva = "11111111111", RagioneSociale = "Verdi snc" } } }));
+            // The stand-in "e-mails" the code on its console, where the test reads it.
+            var console = new StringWriter();
+            var stdout = Console.Out;
+            Console.SetOut(console);
+            int id;
+            try { id = int.Parse(hub.EulaInsertEx(new EulaEx { Prodotto = "RENTERA", Licenza = lic, Email = "a@b.it", PIvaManlevate = new[] { new PIvaRagSoc { PartitaIva = "11111111111", RagioneSociale = "Verdi snc" } } })); }
+            finally { Console.SetOut(stdout); }
+            var code = Regex.Match(console.ToString(), $"EULA {id}: validation code (\\d+) sent to a@b.it").Groups[1].Value;
             Assert.Equal(0, (int)JObject.Parse(hub.EulaStatus4Vfp("RENTERA", lic, "11111111111"))["Stato"]);
             Assert.Equal("400 - Codice di validazione errato.", HubError(() => hub.EulaValidate4Vfp("RENTERA", lic, "000000x", id)));
-            Assert.Equal("true", hub.EulaValidate4Vfp("RENTERA", lic, FepaHubService.SentCodes[id], id));
+            Assert.Equal("true", hub.EulaValidate4Vfp("RENTERA", lic, code, id));
             var status = JObject.Parse(hub.EulaStatus4Vfp("RENTERA", lic, "11111111111"));
             Assert.Equal(1, (int)status["Stato"]);
             Assert.Equal("Verdi snc", (string)status["Dettagli"]["PIvaManlevate"][0]["RagioneSociale"]);

@@ -28,7 +28,7 @@ namespace RenteRa.Tests
             var login = hub.Login(id, "hubuser", "hubpassword", "nsouser", "nsopassword");
             Assert.True(login.Success, login.ResultDescription);
             az = hub.NewCompanyInfo();
-            az.NomeDittaDranotra = "ACME"; az.VatCode = id; az.LegalName = "Acme S.r.l."; az.City = "Milano"; az.Country = "IT";
+            az.NomeDittaDranotra = "ACME"; az.VatCode = id; az.LegalName = "Bianchi & Figli S.n.c."; az.StreetNumber = "12+14"; az.City = "Milano"; az.Country = "IT";
             var user = hub.SaveCompany(az, "admin@acme.test");
             Assert.True(user.Success, user.ResultDescription);
             Assert.Equal(id + "-ACME", user.Username);
@@ -47,9 +47,12 @@ namespace RenteRa.Tests
         [Fact]
         public void Login_And_SaveCompany_Then_UpdateCompany()
         {
-            var hub = Enabled(out _, out var az);
+            var hub = Enabled(out var id, out var az);
+            var held = StubServer.PeppolHubService.Companies[id];
+            Assert.Equal(("Bianchi & Figli S.n.c.", "12+14"), (held["legalName"], held["streetNumber"]));
             az.City = "Torino";
             Assert.Equal("", hub.UpdateCompany(az));
+            Assert.Equal("Torino", held["city"]);
         }
 
         [Fact]

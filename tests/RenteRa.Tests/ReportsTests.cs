@@ -1,7 +1,9 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using RenteRa.Extensions;
 using RenteRa.MsRs;
 using Xunit;
 
@@ -85,6 +87,23 @@ namespace RenteRa.Tests
             Assert.Contains("<DisplayMode>PrintLayout</DisplayMode>", saved);
             Assert.Contains("Width=\"600\"", saved);
             Assert.Contains("ZoomPercent=\"150\"", saved);
+        }
+
+        [Fact]
+        public void QueryExport_SchemaRowWithNullFlags_MapsToColumnMetadata()
+        {
+            // Shaped as SqlClient's GetSchemaTable() without KeyInfo: IsKey, IsAliased, IsExpression and IsHidden are NULL.
+            var schema = new DataTable();
+            foreach (var c in ("ColumnName ColumnOrdinal ColumnSize NumericPrecision NumericScale IsUnique IsKey BaseServerName BaseCatalogName BaseColumnName BaseSchemaName "
+                + "BaseTableName DataType AllowDBNull ProviderType IsAliased IsExpression IsIdentity IsAutoIncrement IsRowVersion IsHidden IsLong IsReadOnly ProviderSpecificDataType "
+                + "DataTypeName XmlSchemaCollectionDatabase XmlSchemaCollectionOwningSchema XmlSchemaCollectionName UdtAssemblyQualifiedName NonVersionedProviderType").Split(' '))
+                schema.Columns.Add(c, c.StartsWith("Is") || c == "AllowDBNull" ? typeof(bool) : c.StartsWith("Numeric") ? typeof(short) : c.EndsWith("DataType") ? typeof(Type)
+                    : c.EndsWith("Ordinal") || c.EndsWith("Size") || c.EndsWith("ProviderType") ? typeof(int) : typeof(string));
+            schema.Rows.Add("Prezzo", 0, 17, (short)18, (short)2, false, null, null, null, "Prezzo", null, null, typeof(decimal), true, 5, null, null, false, false, false, null,
+                false, false, typeof(System.Data.SqlTypes.SqlDecimal), "decimal", null, null, null, null, 5);
+            var column = schema.Rows[0].ToSqlColumnMetadata();
+            Assert.Equal(("Prezzo", typeof(decimal), "decimal", (short)2), (column.ColumnName, column.DataType, column.DataTypeName, column.NumericScale));
+            Assert.False(column.IsKey || column.IsAliased || column.IsExpression || column.IsHidden);
         }
 
         [Fact]

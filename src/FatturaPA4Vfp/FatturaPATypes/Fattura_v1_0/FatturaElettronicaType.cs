@@ -85,7 +85,7 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_0 {
             }
             //SDI0415-R
             if (datiGenDoc.DatiCassaPrevidenziale != null
-                && datiGenDoc.DatiCassaPrevidenziale.Any(l => l.Ritenuta == RitenutaType.SI)
+                && datiGenDoc.DatiCassaPrevidenziale.Any(l => l.RitenutaSpecified && l.Ritenuta == RitenutaType.SI)
                 && datiGenDoc.DatiRitenuta == null) {
                 ret.Add(erroreControlliSdi(415,
                 "Se esiste un blocco DatiCassaPrevidenziale con Ritenuta uguale a SI, deve esistere il blocco DatiGenerali/DatiGeneraliDocumento/DatiRitenuta"));

@@ -64,7 +64,7 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_1 {
                 }
             }
             if (body0Gen.DatiCassaPrevidenziale != null &&
-                body0Gen.DatiCassaPrevidenziale.Any(l => l.Ritenuta == RitenutaType.SI) &&
+                body0Gen.DatiCassaPrevidenziale.Any(l => l.RitenutaSpecified && l.Ritenuta == RitenutaType.SI) &&
                 body0Gen.DatiRitenuta == null)
                 errori.Add(erroreControlliSdi(415,"Se esiste un blocco DatiCassaPrevidenziale con Ritenuta uguale a SI, deve esistere il blocco DatiGenerali/DatiGeneraliDocumento/DatiRitenuta"));
             if (committente.DatiAnagrafici.IdFiscaleIVA == null && String.IsNullOrEmpty(committente.DatiAnagrafici.CodiceFiscale))

@@ -64,7 +64,7 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_2 {
                 }
             }
 
-            if (ddd.DatiCassaPrevidenziale != null && ddd.DatiCassaPrevidenziale.Any(l => l.Ritenuta == RitenutaType.SI) && ddd.DatiRitenuta == null)
+            if (ddd.DatiCassaPrevidenziale != null && ddd.DatiCassaPrevidenziale.Any(l => l.RitenutaSpecified && l.Ritenuta == RitenutaType.SI) && ddd.DatiRitenuta == null)
                 errList.Add(erroreControlliSdi(415, "Se esiste un blocco DatiCassaPrevidenziale con Ritenuta uguale a SI, deve esistere il blocco DatiGenerali/DatiGeneraliDocumento/DatiRitenuta"));
 
             if (cc.DatiAnagrafici.IdFiscaleIVA == null && string.IsNullOrEmpty(cc.DatiAnagrafici.CodiceFiscale))

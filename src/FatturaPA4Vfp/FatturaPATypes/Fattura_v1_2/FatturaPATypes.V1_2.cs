@@ -57,6 +57,7 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_2 {
     public class DatiCassaPrevidenzialeType {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] public decimal AliquotaIVA;
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] public RitenutaType Ritenuta;
+        [System.Xml.Serialization.XmlIgnoreAttribute()] public bool RitenutaSpecified;
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] public NaturaType Natura;
         [System.Xml.Serialization.XmlIgnoreAttribute()] public bool NaturaSpecified;
     }
