@@ -385,7 +385,7 @@ namespace RenteRa.ARKManager
                 DataPubblicazione = obj.DataPubblicazione,
                 DataStoricizzazione = obj.DataStoricizzazione,
                 DataChiusuraConservazione = obj.DataChiusuraConservazione,
-                DatiInvioInfoCert = obj.DatiInvioInfoCert.ToInfoTerzi4Vfp(),
+                DatiInvioInfoCert = obj.DatiInvioInfoCert == null ? null : obj.DatiInvioInfoCert.ToInfoTerzi4Vfp(),
             };
         }
         /// <summary>

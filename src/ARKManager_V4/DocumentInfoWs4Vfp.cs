@@ -394,8 +394,7 @@ namespace RenteRa.ARKManager_V4
     }
 
     /// <summary>
-    /// DatiInvioInfoCert is converted without a null check, so a status entry without it throws
-    /// here.
+    /// DatiInvioInfoCert stays null when the status entry has none, instead of being converted.
     /// </summary>
     internal static StatusDoc4Vfp ToStatusDoc4Vfp(this StatusDoc obj)
     {
@@ -410,11 +409,11 @@ namespace RenteRa.ARKManager_V4
         DataPubblicazione = obj.DataPubblicazione,
         DataStoricizzazione = obj.DataStoricizzazione,
         DataChiusuraConservazione = obj.DataChiusuraConservazione,
-        DatiInvioInfoCert = obj.DatiInvioInfoCert.ToInfoTerzi4Vfp()
+        DatiInvioInfoCert = (obj.DatiInvioInfoCert is null) ? null : obj.DatiInvioInfoCert.ToInfoTerzi4Vfp()
       };
     }
     /// <summary>
-    /// DatiInvioInfoCert is converted without a null check here as well, and only NumeroDocumento
+    /// DatiInvioInfoCert is converted without a null check here, and only NumeroDocumento
     /// is trimmed.
     /// </summary>
     internal static StatusDoc ToStatusDoc(this StatusDoc4Vfp obj)

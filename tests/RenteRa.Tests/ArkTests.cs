@@ -137,6 +137,7 @@ namespace RenteRa.Tests
             Assert.Equal(2, status.InfoResultLength);
             Assert.NotNull(status.InfoResult[0].DataStoricizzazione);
             Assert.Null(status.InfoResult[1].DataStoricizzazione);
+            Assert.Null(status.InfoResult[1].DatiInvioInfoCert);
 
             Assert.Equal(V3.TEsito.OK, p.DeStoricizzaDocumenti(a.ToString()).Esito);
             Assert.Null(p.StatusDocumenti(a.ToString()).InfoResult[0].DataStoricizzazione);
@@ -243,6 +244,8 @@ namespace RenteRa.Tests
             Assert.Equal(G4.StatoDoc.Conservato, status.InfoResult[0].DatiInvioInfoCert.StatoDocumento);
             Assert.Equal(G4.TEsito.OK, p.DeStoricizzaDocumenti(a.ToString()).Esito);
             Assert.Null(p.StatusDocumenti(a.ToString()).InfoResult[0].DataStoricizzazione);
+            // No longer stored and never sent: the entry has no sending details.
+            Assert.Null(p.StatusDocumenti(a.ToString()).InfoResult[0].DatiInvioInfoCert);
         }
 
         [Fact]
