@@ -808,7 +808,7 @@ namespace RenteRa.ARKManager_V4
             tempSourceFile = ws.GetFileTempName();
 
             //apro il file da DRANOTRA3S in lettura
-            using (System.IO.FileStream stream = new System.IO.FileStream(fileName, System.IO.FileMode.Open))
+            using (System.IO.FileStream stream = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                 {
                 //preparo variabile per contenere l'offset
                 long offset = 0;
