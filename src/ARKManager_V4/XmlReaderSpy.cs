@@ -57,15 +57,18 @@ namespace RenteRa.ARKManager_V4
 
         private void WriteCurrentNode()
         {
-            // ReadSubtree plus WriteNode copies the whole element and its children in one go and
-            // moves the inner reader to the end of that element. The caller therefore never sees
-            // the child nodes through Read(); it goes on from the element's end tag.
+            // Only the start tag and its attributes are copied, so the inner reader stays on the
+            // element and the caller still sees its child nodes through Read().
             if(innerReader.NodeType == XmlNodeType.Element)
             {
-                using XmlReader subtree = innerReader.ReadSubtree();
+                spyWriter.WriteStartElement(innerReader.Prefix, innerReader.LocalName, innerReader.NamespaceURI);
                 // defattr true also writes attributes that come from the schema or DTD defaults,
                 // not only those present in the text.
-                spyWriter.WriteNode(subtree, defattr: true);
+                spyWriter.WriteAttributes(innerReader, defattr: true);
+                if(innerReader.IsEmptyElement)
+                {
+                    spyWriter.WriteEndElement();
+                }
                 spyWriter.Flush();
             }
             else
@@ -85,8 +88,23 @@ namespace RenteRa.ARKManager_V4
                     case XmlNodeType.SignificantWhitespace:
                         spyWriter.WriteWhitespace(innerReader.Value);
                         break;
-                    // End tags, text and every other node kind fall through here and are written
-                    // as escaped text of their Value, which is empty for an end tag.
+                    case XmlNodeType.EndElement:
+                        spyWriter.WriteFullEndElement();
+                        break;
+                    case XmlNodeType.XmlDeclaration:
+                        spyWriter.WriteRaw("<?xml " + innerReader.Value + "?>");
+                        break;
+                    case XmlNodeType.DocumentType:
+                        string? publicId = innerReader.GetAttribute("PUBLIC");
+                        string? systemId = innerReader.GetAttribute("SYSTEM");
+                        spyWriter.WriteRaw("<!DOCTYPE " + innerReader.Name
+                            + (publicId != null ? " PUBLIC \"" + publicId + "\" \"" + systemId + "\""
+                                : systemId != null ? " SYSTEM \"" + systemId + "\"" : "")
+                            + (innerReader.Value.Length > 0 ? " [" + innerReader.Value + "]" : "")
+                            + ">");
+                        break;
+                    // Text and every other node kind fall through here and are written as escaped
+                    // text of their Value.
                     default:
                         spyWriter.WriteString(innerReader.Value);
                         break;
