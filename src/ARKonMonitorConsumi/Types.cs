@@ -330,6 +330,7 @@ namespace RenteRa.ARKonMonitorConsumi
             }
             catch (Exception ex)
             {
+                request.Headers.Authorization = null;
                 serviceresponse.statuscode = response.StatusCode;
                 serviceresponse.error_message = ex.Message;
                 serviceresponse.response = response;

@@ -63,6 +63,7 @@ namespace RenteRa.ARKonRinnovoFirme
         catch (Exception ex)
         {
             // On failure the stored response object is serialized into the log.
+            request.Headers.Authorization = null;
             serviceresponse.statuscode = response.StatusCode;
             serviceresponse.error_message = ex.Message;
             serviceresponse.response = response;
@@ -117,6 +118,7 @@ namespace RenteRa.ARKonRinnovoFirme
         }
         catch (Exception ex)
         {
+            request.Headers.Authorization = null;
             serviceresponse.statuscode = response.StatusCode;
             serviceresponse.error_message = ex.Message;
             serviceresponse.response = response;

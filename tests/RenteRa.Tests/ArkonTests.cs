@@ -8,8 +8,8 @@ namespace RenteRa.Tests
 {
     public class ArkonTests
     {
-        private static Service Consumi(string secret = "s3cret", string studio = "STUDIO01") =>
-            new Service(0, Stub.Url + "arkon/consumi/auth", "studi", "org-42", Stub.Url + "arkon/consumi/one", "renterA-client", secret, studio);
+        private static Service Consumi(string secret = "s3cret", string studio = "STUDIO01", string organization = "org-42") =>
+            new Service(0, Stub.Url + "arkon/consumi/auth", "studi", organization, Stub.Url + "arkon/consumi/one", "renterA-client", secret, studio);
 
         [Fact]
         public void MonitorConsumi_GetConsumptionAggregated()
@@ -46,6 +46,11 @@ namespace RenteRa.Tests
 
             r = Consumi().GetConsumption_Aggregated("STUDIO99", 2025);
             Assert.Equal("Nessun risultato per il codice studio STUDIO99", r.error_message);
+
+            // A failed call with a token is logged as this response, without the token.
+            r = Consumi(organization: "org-99").GetConsumption_Aggregated("STUDIO01", 2025);
+            Assert.Equal(HttpStatusCode.NotFound, r.statuscode);
+            Assert.DoesNotContain("Bearer", Newtonsoft.Json.JsonConvert.SerializeObject(r));
         }
 
         private const string Holder = "MRSMRA70A01H501U";
