@@ -99,11 +99,8 @@ namespace RenteRa.ARKonRinnovoFirme
                 using (WSDigitalSignatureService.WebClientWithTimeout c = new WSDigitalSignatureService.WebClientWithTimeout(timeout))
                 {
                     c.Headers.Add("content-type", "application/json");
-                    // The body is encoded with Encoding.Default, the machine's ANSI code page, but
-                    // the response is decoded as UTF-8. Non-ASCII credentials depend on the
-                    // server's code page.
                     string fileContent = System.Text.Encoding.UTF8.GetString(
-                        c.UploadData(_url, "POST", System.Text.Encoding.Default.GetBytes(_rawcredentials))
+                        c.UploadData(_url, "POST", System.Text.Encoding.UTF8.GetBytes(_rawcredentials))
                     );
                     // The whole raw response body is stored as the bearer token, with no JSON
                     // parsing. Its age counts from this client's local clock.
@@ -262,7 +259,7 @@ namespace RenteRa.ARKonRinnovoFirme
                         // No content-type header is set here, unlike in RequestPost. The response
                         // is decoded as ASCII, so non-ASCII characters come back as '?'.
                         string fileContent = System.Text.Encoding.ASCII.GetString(
-                        c.UploadData(_url, "POST", System.Text.Encoding.Default.GetBytes(_rawCheckRequestData))
+                        c.UploadData(_url, "POST", System.Text.Encoding.UTF8.GetBytes(_rawCheckRequestData))
                         );
                         log.LogConditional("\n" + _url + "\nToken: " + "***" + "\nCheckRequestData: " + fileContent, false, false);
                         return "true" + "|" + fileContent;
@@ -378,7 +375,7 @@ namespace RenteRa.ARKonRinnovoFirme
                         c.Headers[System.Net.HttpRequestHeader.Accept] = "application/json";
                         c.Headers.Add("Authorization", "Bearer " + xtoken.Token);
                         string fileContent = System.Text.Encoding.UTF8.GetString(
-                            c.UploadData(_url, "POST", System.Text.Encoding.Default.GetBytes(_rawRequestData))
+                            c.UploadData(_url, "POST", System.Text.Encoding.UTF8.GetBytes(_rawRequestData))
                         );
 
                         log.LogConditional("\n" + _url + "\nToken: " + "***" + "\nRequestPost: " +

@@ -25,9 +25,9 @@ namespace RenteRa.PeppolAnalytics
                     // already-encoded credential.
                     client.Headers.Add("Authorization", "Basic " + Password);
                     // The path is appended with a leading slash, so a base URL ending in "/"
-                    // yields a double slash. Request and reply both use the system default ANSI
-                    // code page, not UTF-8.
-                    return Encoding.Default.GetString(client.UploadData(Url + @"/get-documents-count", "POST", Encoding.Default.GetBytes(jsonReq)));
+                    // yields a double slash. The request is sent as UTF-8, the reply is decoded with
+                    // the system default ANSI code page.
+                    return Encoding.Default.GetString(client.UploadData(Url + @"/get-documents-count", "POST", Encoding.UTF8.GetBytes(jsonReq)));
                 }            
             }
             catch(Exception ex)

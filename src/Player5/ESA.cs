@@ -36,11 +36,10 @@ namespace RenteRa.Player5
                     client.Headers.Add("content-type", "application/json");
                     client.Headers.Add("Authorization", "Bearer " + Token);
 
-                    // Encoding.Default is the system ANSI code page, so both the request body and
-                    // the reply are converted with it rather than UTF-8; characters outside that
-                    // code page are lost.
+                    // The request body is sent as UTF-8; the reply is decoded with Encoding.Default,
+                    // the system ANSI code page.
                     return Encoding.Default.GetString(
-                            client.UploadData(Url + "/_api/easyoneserviceapi/api/event/createevent", "POST", Encoding.Default.GetBytes(jsonReq)));
+                            client.UploadData(Url + "/_api/easyoneserviceapi/api/event/createevent", "POST", Encoding.UTF8.GetBytes(jsonReq)));
                 }
             }
             catch (System.Exception exc)
@@ -78,7 +77,7 @@ namespace RenteRa.Player5
                     // idEvent is appended to the path as it is, with no escaping, so it must
                     // already be valid in a URL.
                     return Encoding.Default.GetString(
-                            client.UploadData(Url + "/_api/easyoneserviceapi/api/event/updateevent/" + idEvent, "PUT", Encoding.Default.GetBytes(jsonReq)));
+                            client.UploadData(Url + "/_api/easyoneserviceapi/api/event/updateevent/" + idEvent, "PUT", Encoding.UTF8.GetBytes(jsonReq)));
                 }
             }
             catch (System.Exception exc)
@@ -110,7 +109,7 @@ namespace RenteRa.Player5
                     client.Headers.Add("content-type", "application/json");
                     client.Headers.Add("Authorization", "Bearer " + Token);
                     return Encoding.Default.GetString(
-                            client.UploadData(Url + "/_api/easyoneserviceapi/api/event/uploadeventattachment", "POST", Encoding.Default.GetBytes(jsonReq)));
+                            client.UploadData(Url + "/_api/easyoneserviceapi/api/event/uploadeventattachment", "POST", Encoding.UTF8.GetBytes(jsonReq)));
                 }
             }
             catch (System.Exception exc)
@@ -144,7 +143,7 @@ namespace RenteRa.Player5
                     client.Headers.Add("Authorization", "Bearer " + Token);
 
                     return Encoding.Default.GetString(
-                            client.UploadData(Url + "/_api/easyoneserviceapi/api/people/createpeople", "POST", Encoding.Default.GetBytes(jsonReq)));
+                            client.UploadData(Url + "/_api/easyoneserviceapi/api/people/createpeople", "POST", Encoding.UTF8.GetBytes(jsonReq)));
                 }
             }
             catch (System.Exception exc)
@@ -177,7 +176,7 @@ namespace RenteRa.Player5
                     client.Headers.Add("Authorization", "Bearer " + Token);
 
                     return Encoding.Default.GetString(
-                            client.UploadData(Url + "/_api/easyoneserviceapi/api/people/updatepeople", "PUT", Encoding.Default.GetBytes(jsonReq)));
+                            client.UploadData(Url + "/_api/easyoneserviceapi/api/people/updatepeople", "PUT", Encoding.UTF8.GetBytes(jsonReq)));
                 }
             }
             catch (System.Exception exc)
@@ -212,7 +211,7 @@ namespace RenteRa.Player5
                     // The erptype query parameter is fixed, so every list request asks for the
                     // same type.
                     return Encoding.Default.GetString(
-                            client.UploadData(Url + "/_api/easyoneserviceapi/api/people/getpeoplelist?erptype=ERPSYNC_ALL", "POST", Encoding.Default.GetBytes(jsonReq)));
+                            client.UploadData(Url + "/_api/easyoneserviceapi/api/people/getpeoplelist?erptype=ERPSYNC_ALL", "POST", Encoding.UTF8.GetBytes(jsonReq)));
                 }
             }
             catch (System.Exception exc)
