@@ -59,8 +59,10 @@ namespace RenteRa.Extensions
             foreach (IDbDataParameter parm in dbParms) cmd.Parameters.Add(parm);
             // When this call opened the connection, the reader closes it on dispose. The
             // connection stays open until the caller disposes the returned reader.
-            if (cmd.Connection.OpenIfClosed()) behavior |= CommandBehavior.CloseConnection;
+            bool autoClose = cmd.Connection.OpenIfClosed();
+            if (autoClose) behavior |= CommandBehavior.CloseConnection;
             try { return cmd.ExecuteReader(behavior); }
+            catch { if (autoClose) cmd.Connection.Close(); throw; }
             finally { cmd.Parameters.Clear(); }
         }
 
