@@ -28,7 +28,7 @@ namespace RenteRa.Extensions
             if (conn.State != ConnectionState.Closed) return false;
             try { conn.Open(); }
             catch (Exception ex)
-                { throw new Exception(ExtMthString.Merge("SqlConnection.Open() exception \"{0}\".\nConnection string: {1}: {2}", ex.GetType().Name, conn.ConnectionString, ex.Message), ex); }
+                { throw new Exception(ExtMthString.Merge("SqlConnection.Open() exception \"{0}\": {1}", ex.GetType().Name, ex.Message), ex); }
             return true;
         }
 
@@ -222,17 +222,17 @@ namespace RenteRa.Extensions
         }
 
         /// <summary>
-        /// Parameters are attached when the command is created and not cleared afterwards. Here
-        /// that is harmless because the command is disposed right away.
+        /// Parameters are attached by the command helper and cleared after it runs, so the same
+        /// parameter objects can be passed again.
         /// </summary>
         internal static T ExecuteScalar<T>(this IDbConnection conn, string queryText, params IDbDataParameter[] dbParms)
         {
-            using (var cmd = conn.CreateCommand(queryText, dbParms)) return cmd.ExecuteScalar<T>();
+            using (var cmd = conn.CreateCommand(queryText)) return cmd.ExecuteScalar<T>(dbParms);
         }
 
         internal static T ExecuteScalar<T>(this IDbConnection conn, DbTransaction transaction, string queryText, params IDbDataParameter[] dbParms)
         {
-            using (var cmd = conn.CreateCommand(transaction, queryText, dbParms)) return cmd.ExecuteScalar<T>();
+            using (var cmd = conn.CreateCommand(transaction, queryText)) return cmd.ExecuteScalar<T>(dbParms);
         }
         #endregion
 
@@ -240,27 +240,27 @@ namespace RenteRa.Extensions
 
         internal static List<Dictionary<string, object>> ExecuteListOfDictionary(this IDbConnection conn, string queryText, params IDbDataParameter[] dbParms)
         {
-            using (var cmd = conn.CreateCommand(queryText, dbParms)) return cmd.ExecuteListOfDictionary();
+            using (var cmd = conn.CreateCommand(queryText)) return cmd.ExecuteListOfDictionary(dbParms);
         }
 
         internal static Dictionary<T1, T2> ExecuteDictionary<T1, T2>(this IDbConnection conn, string queryText, params IDbDataParameter[] dbParms)
         {
-            using (var cmd = conn.CreateCommand(queryText, dbParms)) return cmd.ExecuteDictionary<T1, T2>();
+            using (var cmd = conn.CreateCommand(queryText)) return cmd.ExecuteDictionary<T1, T2>(dbParms);
         }
 
         internal static Dictionary<T1, T2> ExecuteDictionary<T1, T2>(this IDbConnection conn, string queryText, IEqualityComparer<T1> comparer, params IDbDataParameter[] dbParms)
         {
-            using (var cmd = conn.CreateCommand(queryText, dbParms)) return cmd.ExecuteDictionary<T1, T2>(comparer);
+            using (var cmd = conn.CreateCommand(queryText)) return cmd.ExecuteDictionary<T1, T2>(comparer, dbParms);
         }
 
         internal static List<T> ExecuteList<T>(this IDbConnection conn, String queryText, params IDbDataParameter[] dbParms)
         {
-            using (var cmd = conn.CreateCommand(queryText, dbParms)) return cmd.ExecuteList<T>();
+            using (var cmd = conn.CreateCommand(queryText)) return cmd.ExecuteList<T>(dbParms);
         }
 
         internal static List<T> ExecuteList<T>(this IDbConnection conn, DbTransaction transaction, String queryText, params IDbDataParameter[] dbParms)
         {
-            using (var cmd = conn.CreateCommand(transaction, queryText, dbParms)) return cmd.ExecuteList<T>();
+            using (var cmd = conn.CreateCommand(transaction, queryText)) return cmd.ExecuteList<T>(dbParms);
         }
         #endregion
 
