@@ -29,11 +29,9 @@ namespace RenteRa.Extensions
 
         internal static Image FromArray(this byte[] image)
         {
-            using (var ms = new MemoryStream(image))
-            {
-                // The stream is disposed as soon as this returns.
-                return Image.FromStream(ms);
-            }
+            var ms = new MemoryStream(image);
+            // The stream stays open for the lifetime of the returned image.
+            return Image.FromStream(ms);
         }
     }
     #endregion
