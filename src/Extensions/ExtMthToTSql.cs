@@ -72,7 +72,7 @@ namespace RenteRa.Extensions
 		{
 			// With time, the format gives 'yyyyMMdd HH:mm:ss.fff' with a 24-hour clock and three
 			// millisecond digits. The en-US culture fixes ':' as the time separator.
-			return keepTimePart ? "'" + value.ToString( "yyyyMMdd HH:mm:ss.fff", CultureInfo.GetCultureInfo( "en-US" ) ) + "'" : "'" + value.ToString( "yyyyMMdd" ) + "'";
+			return keepTimePart ? "'" + value.ToString( "yyyyMMdd HH:mm:ss.fff", CultureInfo.GetCultureInfo( "en-US" ) ) + "'" : "'" + value.ToString( "yyyyMMdd", CultureInfo.GetCultureInfo( "en-US" ) ) + "'";
 		}
 		internal static String ToTSql( this DateTime? value, bool keepTimePart ) { return !value.HasValue ? "null" : value.Value.ToTSql( keepTimePart ); }
 		internal static String ToTSql( this SqlDateTime value, bool keepTimePart ) { return value.IsNull ? "null" : value.Value.ToTSql( keepTimePart ); }
