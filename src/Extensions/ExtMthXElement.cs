@@ -176,13 +176,14 @@ namespace RenteRa.Extensions
         /// <param name="defaultValue">Decimal messo a default</param>
         internal static decimal AttributeValueOrDefault(this XElement xml, XName attributeName, decimal defaultValue) 
         {
-            // Only AllowDecimalPoint is set, so a leading sign, white space, thousands separators
-            // or an exponent all fail: "-1.5" and " 2" give the default, "12.50" gives 12.50. The
+            // Only AllowDecimalPoint and AllowLeadingSign are set, so white space, thousands
+            // separators or an exponent all fail: " 2" gives the default, "-1.5" gives -1.5 and
+            // "12.50" gives 12.50. The
             // invariant culture makes '.' the only decimal separator, so "12,50" also gives the
             // default.
             decimal i;
             XAttribute xa = xml.Attribute(attributeName);
-            return (xa == null || !decimal.TryParse(xa.Value, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
+            return (xa == null || !decimal.TryParse(xa.Value, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -193,11 +194,11 @@ namespace RenteRa.Extensions
         /// <param name="defaultValue">Double messo a default</param>
         internal static double AttributeValueOrDefault(this XElement xml, XName attributeName, double defaultValue) 
         {
-            // The same rules as the decimal overload: a sign or exponent, as in "-0.5" or "1E3",
-            // gives the default.
+            // Float style with the invariant culture: a sign or exponent, as in "-0.5" or "1E3",
+            // is accepted.
             double i;
             XAttribute xa = xml.Attribute(attributeName);
-            return (xa == null || !double.TryParse(xa.Value, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
+            return (xa == null || !double.TryParse(xa.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -208,10 +209,10 @@ namespace RenteRa.Extensions
         /// <param name="defaultValue">Float messo a default</param>
         internal static float AttributeValueOrDefault(this XElement xml, XName attributeName, float defaultValue) 
         {
-            // The same rules as the decimal overload; negative values can never be read back.
+            // Float style with the invariant culture, so signed and exponent values are read back.
             float i;
             XAttribute xa = xml.Attribute(attributeName);
-            return (xa == null || !float.TryParse(xa.Value, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
+            return (xa == null || !float.TryParse(xa.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -364,11 +365,11 @@ namespace RenteRa.Extensions
         /// <param name="defaultValue">Decimal Nullable messo a default</param>
         internal static decimal? AttributeValueOrDefault(this XElement xml, XName attributeName, decimal? defaultValue) 
         {
-            // Only a decimal point with the invariant culture is allowed here, as in the
-            // non-nullable overload, so signed values give the default.
+            // A decimal point and a leading sign with the invariant culture are allowed here, as
+            // in the non-nullable overload.
             decimal i;
             XAttribute xa = xml.Attribute(attributeName);
-            return (xa == null || !decimal.TryParse(xa.Value, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
+            return (xa == null || !decimal.TryParse(xa.Value, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -379,10 +380,10 @@ namespace RenteRa.Extensions
         /// <param name="defaultValue">Double Nullable messo a default</param>
         internal static double? AttributeValueOrDefault(this XElement xml, XName attributeName, double? defaultValue) 
         {
-            // Signed or exponent text gives the default.
+            // Float style with the invariant culture, as in the non-nullable overload.
             double i;
             XAttribute xa = xml.Attribute(attributeName);
-            return (xa == null || !double.TryParse(xa.Value, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
+            return (xa == null || !double.TryParse(xa.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -393,10 +394,10 @@ namespace RenteRa.Extensions
         /// <param name="defaultValue">Float Nullable messo a default</param>
         internal static float? AttributeValueOrDefault(this XElement xml, XName attributeName, float? defaultValue) 
         {
-            // Signed or exponent text gives the default.
+            // Float style with the invariant culture, as in the non-nullable overload.
             float i;
             XAttribute xa = xml.Attribute(attributeName);
-            return (xa == null || !float.TryParse(xa.Value, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
+            return (xa == null || !float.TryParse(xa.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -631,12 +632,11 @@ namespace RenteRa.Extensions
         /// <param name="defaultValue">Decimal messo a default</param>
         internal static decimal ElementValueOrDefault(this XElement xml, XName elementName, decimal defaultValue) 
         {
-            // Unlike the attribute overloads, this one parses with the current culture and default
-            // styles, so "12.50" can read as 1250 or fail where ',' is the decimal separator, and
-            // signs and thousands separators are accepted.
+            // Like the attribute overloads, this one parses with the invariant culture, but with
+            // the Number style, so signs and thousands separators are accepted.
             decimal i;
             XElement xa = xml.Element(elementName);
-            return (xa == null || !decimal.TryParse(xa.Value, out i)) ? defaultValue : i;
+            return (xa == null || !decimal.TryParse(xa.Value, NumberStyles.Number, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -647,11 +647,11 @@ namespace RenteRa.Extensions
         /// <param name="defaultValue">Double messo a default</param>
         internal static double ElementValueOrDefault(this XElement xml, XName elementName, double defaultValue) 
         {
-            // The current culture sets the decimal separator here, unlike the invariant parsing of
-            // the attribute overloads.
+            // The invariant culture sets the decimal separator here, as in the attribute
+            // overloads.
             double i;
             XElement xa = xml.Element(elementName);
-            return (xa == null || !double.TryParse(xa.Value, out i)) ? defaultValue : i;
+            return (xa == null || !double.TryParse(xa.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -662,11 +662,11 @@ namespace RenteRa.Extensions
         /// <param name="defaultValue">Float messo a default</param>
         internal static float ElementValueOrDefault(this XElement xml, XName elementName, float defaultValue) 
         {
-            // The current culture sets the decimal separator here, unlike the invariant parsing of
-            // the attribute overloads.
+            // The invariant culture sets the decimal separator here, as in the attribute
+            // overloads.
             float i;
             XElement xa = xml.Element(elementName);
-            return (xa == null || !float.TryParse(xa.Value, out i)) ? defaultValue : i;
+            return (xa == null || !float.TryParse(xa.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
