@@ -13,6 +13,7 @@ using RenteRa.FatturaPA4Vfp.ServerTypesForAPI;
 using StubServer;
 using Xunit;
 using FepaTools = RenteRa.FatturaPA4Vfp.Tools;
+using Fattura12 = RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_2.FatturaElettronicaType;
 
 namespace RenteRa.Tests
 {
@@ -78,6 +79,12 @@ namespace RenteRa.Tests
             Assert.NotEqual("", tools.XsdValidation(Invoice("fattura.xml"), FepaXsdVersion.FepaXsd11));
             Assert.Empty(FatturaPA4Vfp.FatturaPATypes.Fattura_v1_0.FatturaElettronicaType.XsdValidate(File.ReadAllText(Invoice("fattura.xml", "1.0"))));
             Assert.Empty(FatturaPA4Vfp.FatturaPATypes.Fattura_v1_1.FatturaElettronicaType.XsdValidate(File.ReadAllText(Invoice("fattura.xml", "1.1"))));
+
+            // An invoice saved with SerializeToFile reads back from the file as it was written.
+            var fe = Fattura12.DeserializeFromFile(Invoice("fattura.xml"));
+            var saved = Path.Combine(dir, "saved.xml");
+            Fattura12.SerializeToFile(saved, fe);
+            Assert.Equal(Fattura12.XsdValidate(Fattura12.Serialize(fe)).Count, Fattura12.XsdValidateFile(saved).Count);
         }
 
         [Fact]

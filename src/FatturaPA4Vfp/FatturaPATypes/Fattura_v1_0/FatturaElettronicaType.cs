@@ -163,8 +163,8 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_0 {
         /// <param name="fileName">Percorso completo del file su cui serializzare</param>
         /// <param name="obj">Oggetto da serializzare fornito come riferimento</param>
         public static void SerializeToFile(string fileName, FatturaElettronicaType obj) {
-            string testo = Serialize(obj);
-            System.IO.File.WriteAllText(fileName, testo);
+            using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(fileName, false, new System.Text.UTF8Encoding(false)))
+                fatturaElettronicaTypeSerializer.Serialize(streamWriter, obj);
         }
         //0000 Serializzazione su file Fine
 

@@ -141,8 +141,8 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_1 {
 
         public static void SerializeToFile(String fileName, FatturaElettronicaType obj)
         {
-            var content = FatturaElettronicaType.Serialize(obj);
-            File.WriteAllText(fileName, content);
+            using (var sw = new StreamWriter(fileName, false, new System.Text.UTF8Encoding(false)))
+                fatturaElettronicaTypeSerializer.Serialize(sw, obj);
         }
 		#endregion Serialize
 		

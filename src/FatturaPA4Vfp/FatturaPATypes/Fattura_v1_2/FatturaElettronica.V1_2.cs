@@ -151,8 +151,8 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_2 {
         /// <param name="fileName">full path of outupt xml file</param>
         public static void SerializeToFile(string fileName, FatturaElettronicaType obj)
         {
-            var content = Serialize(obj);
-            System.IO.File.WriteAllText(fileName, content);
+            using (var sw = new System.IO.StreamWriter(fileName, false, new System.Text.UTF8Encoding(false)))
+                fatturaElettronicaTypeSerializer.Serialize(sw, obj);
         }
 
         /// <summary>
