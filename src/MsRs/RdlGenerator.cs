@@ -103,20 +103,21 @@ namespace RenteRa.MsRs {
 
                 // Clone nodes for the column and append them in the appropriate portion of the XML document
                 XmlNode dataSetField = colTemplate.Field.Clone();
-                // The column name is used as given for the field name, the textbox names and the
-                // field expression. Duplicate column names in the result therefore produce
-                // duplicate names in the RDL.
-                dataSetField.Attributes["Name"].Value = colInfo.ColumnName;
+                // The column name, turned into a valid identifier, is used for the field name, the
+                // textbox names and the field expression. Duplicate column names in the result
+                // therefore produce duplicate names in the RDL.
+                string fieldName = toIdentifier(colInfo.ColumnName);
+                dataSetField.Attributes["Name"].Value = fieldName;
                 dataSetField["DataField"].InnerText = colInfo.ColumnName;
 
                 XmlNode headerCell = colTemplate.HeaderCell.Clone();
-                headerCell["CellContents"]["Textbox"].Attributes["Name"].Value = "hdr_" + colInfo.ColumnName;
+                headerCell["CellContents"]["Textbox"].Attributes["Name"].Value = "hdr_" + fieldName;
                 headerCell["CellContents"]["Textbox"]["Paragraphs"]["Paragraph"]["TextRuns"]["TextRun"]["Value"].InnerText = colInfo.ColumnName;
 
                 XmlNode dataCell = colTemplate.DataCell.Clone();
-                dataCell["CellContents"]["Textbox"].Attributes["Name"].Value = "txt_" + colInfo.ColumnName;
+                dataCell["CellContents"]["Textbox"].Attributes["Name"].Value = "txt_" + fieldName;
                 // For example, a column named Total produces the expression =Fields!Total.Value.
-                dataCell["CellContents"]["Textbox"]["Paragraphs"]["Paragraph"]["TextRuns"]["TextRun"]["Value"].InnerText = "=Fields!{0}.Value".Merge(colInfo.ColumnName);
+                dataCell["CellContents"]["Textbox"]["Paragraphs"]["Paragraph"]["TextRuns"]["TextRun"]["Value"].InnerText = "=Fields!{0}.Value".Merge(fieldName);
 
                 xDataSetCols.AppendChild(dataSetField);
                 // All five appends happen for every column, which keeps the widths, cells, fields
@@ -134,6 +135,12 @@ namespace RenteRa.MsRs {
 
             // Return generated rdl
             return doc.InnerXml;
+        }
+
+        // Replace characters not allowed in an RDL identifier and make sure it starts with a letter
+        private static string toIdentifier(string name) {
+            string id = new string((name ?? "").Select(c => c < 128 && char.IsLetterOrDigit(c) ? c : '_').ToArray());
+            return id.Length > 0 && char.IsLetter(id[0]) ? id : "F" + id;
         }
 
         // Load all templates information into a structure
