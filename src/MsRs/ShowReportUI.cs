@@ -10,6 +10,7 @@ using System.IO;
 using System.Xml.Linq;
 using RenteRa.Extensions;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 
 namespace RenteRa.MsRs
@@ -19,6 +20,7 @@ namespace RenteRa.MsRs
         private readonly ReportParameter[] reportParameters;
         private readonly IRdlContentLoader rdlContentLoader;
         private RdlHelper rdlHelper;
+        private readonly Dictionary<LocalReport, RdlHelper> helpers = new Dictionary<LocalReport, RdlHelper>();
         private readonly string settings;
         private readonly Action<string> saveSettings;
 
@@ -65,6 +67,7 @@ namespace RenteRa.MsRs
             enableAllExports(lRpt);
 
             lRpt.ShowDetailedSubreportMessages = true;
+            helpers[lRpt] = rdlHelper;
 
             rdlHelper.LoadReportDefinition(lRpt);
             rdlHelper.setParametersEx(lRpt, reportParameters);
@@ -152,10 +155,11 @@ namespace RenteRa.MsRs
         private void onReportRefresh(object sender, CancelEventArgs cea)
         {
             var lRpt = ((ReportViewer)sender).LocalReport;
+            var helper = getHelper(lRpt);
 
-            rdlHelper.LoadReportDefinition(lRpt);
+            helper.LoadReportDefinition(lRpt);
 
-            rdlHelper.LoadData(lRpt);
+            helper.LoadData(lRpt);
         }
 
         private void onDrillthrough(object sender, DrillthroughEventArgs dea)
@@ -166,16 +170,23 @@ namespace RenteRa.MsRs
             // https://stackoverflow.com/questions/5352255/staying-on-the-same-page-with-reportviewer-drillthrough-report
             // https://stackoverflow.com/questions/5044241/drillthrough-sub-report-and-url
             
-            rdlHelper = new RdlHelper(dea.ReportPath, rdlContentLoader, rdlHelper.ScaleWidthFactor, null);
+            var drillHelper = new RdlHelper(dea.ReportPath, rdlContentLoader, rdlHelper.ScaleWidthFactor, null);
+            helpers[lRpt] = drillHelper;
 
-            rdlHelper.LoadReportDefinition(lRpt);
-            rdlHelper.setParametersEx(lRpt, lRpt.OriginalParametersToDrillthrough);
-            rdlHelper.LoadData(dea);
+            drillHelper.LoadReportDefinition(lRpt);
+            drillHelper.setParametersEx(lRpt, lRpt.OriginalParametersToDrillthrough);
+            drillHelper.LoadData(dea);
         }
 
         private void onSubreportProcessing(object sender, SubreportProcessingEventArgs spea)
         {
-            rdlHelper.SubReports[spea.ReportPath].LoadData(spea);
+            getHelper(sender as LocalReport).SubReports[spea.ReportPath].LoadData(spea);
+        }
+
+        private RdlHelper getHelper(LocalReport lRpt)
+        {
+            RdlHelper helper;
+            return lRpt != null && helpers.TryGetValue(lRpt, out helper) ? helper : rdlHelper;
         }
         #endregion
 
