@@ -117,7 +117,7 @@ namespace RenteRa.ARKManager
                 // Throws when ConnectToARK has not succeeded, which turns into a 9999 KO result
                 // below.
                 checkInitialized();
-                AziendaWS a = new AziendaWS()
+                AziendaWS azienda = new AziendaWS()
                 {
                     DatiAnagrafici = new Studio()
                     { CAP = az.CAP, CodStudio = az.Codice, CodiceFiscale = az.CodiceFiscale, Denominazione = az.Denominazione, Email = az.EMail, Fax = az.Fax, IndirSedeLegale = az.Indir, Localita = az.Loc, PartitaIVA = az.PartitaIVA, Provincia = az.Prov, Telefono = az.Tel}
@@ -133,7 +133,7 @@ namespace RenteRa.ARKManager
 
                 // usr and pwd go in the request as the operator for the new company, separate from
                 // the login credentials.
-                resFromWs = ws.CreateAzienda(idTicket, a, oper);
+                resFromWs = ws.CreateAzienda(idTicket, azienda, oper);
             }
             catch (Exception ex)
             {
@@ -161,10 +161,10 @@ namespace RenteRa.ARKManager
                 DocumentInfoWS docIn = ToFromVfpTypes.ToDocumentInfoWS(doc4Vfp);
                 // Only the file name without its path is sent to the service.
                 docIn.FileName = Path.GetFileName(fileUri);
-                long d = new System.IO.FileInfo(fileUri).Length;
+                long fileLength = new System.IO.FileInfo(fileUri).Length;
                 // Files up to ChunkSize bytes go inline in the request; larger ones are uploaded
                 // first and referenced by the temporary server name.
-                if (d <= ChunkSize) docIn.File = File.ReadAllBytes(fileUri);
+                if (fileLength <= ChunkSize) docIn.File = File.ReadAllBytes(fileUri);
                 else docIn.TempServerFileName = uploadDocument(fileUri);
 
                 // storicizzare is passed for two separate parameters of the service call.
@@ -195,8 +195,8 @@ namespace RenteRa.ARKManager
                 checkInitialized();
                 DocumentInfoWS docIn = ToFromVfpTypes.ToDocumentInfoWS(doc4Vfp);
                 docIn.FileName =  Path.GetFileName(fileUri);
-                long d = new System.IO.FileInfo(fileUri).Length;
-                if (d <= ChunkSize) docIn.File = File.ReadAllBytes(fileUri);
+                long fileLength = new System.IO.FileInfo(fileUri).Length;
+                if (fileLength <= ChunkSize) docIn.File = File.ReadAllBytes(fileUri);
                 else docIn.TempServerFileName = uploadDocument(fileUri);
 
                 // Same as RegistraDocumento, except the second flag is always false and the
@@ -333,8 +333,8 @@ namespace RenteRa.ARKManager
                 checkInitialized();
                 // arrId is a comma-separated list of integers; an empty entry or a non-number
                 // makes int.Parse throw, which returns a KO result and never reaches the service.
-                int[] arid = arrId.Split(',').Select(i => int.Parse(i.Trim())).ToArray();
-                StatusDocResultWS statusDoc = ws.StatusDocumenti(idTicket, arid);
+                int[] ids = arrId.Split(',').Select(i => int.Parse(i.Trim())).ToArray();
+                StatusDocResultWS statusDoc = ws.StatusDocumenti(idTicket, ids);
                 statusDoc4Vfp = ToFromVfpTypes.ToStatusDocWS4Vfp(statusDoc);
             }
             catch (Exception e)
@@ -392,8 +392,8 @@ namespace RenteRa.ARKManager
                 checkInitialized();
                 // Same parsing rule as StatusDocumenti: comma-separated integers, with whitespace
                 // around each entry allowed.
-                int[] arid = arrId.Split(',').Select(i => int.Parse(i.Trim())).ToArray();
-                resFromWs = ws.DeStoricizzaDocumenti(idTicket, arid);
+                int[] ids = arrId.Split(',').Select(i => int.Parse(i.Trim())).ToArray();
+                resFromWs = ws.DeStoricizzaDocumenti(idTicket, ids);
             }
             catch (Exception e)
             {

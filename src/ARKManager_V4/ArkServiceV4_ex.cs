@@ -11,13 +11,13 @@ namespace RenteRa.ARKManager_V4 {
         XmlWriterSpy writer;
 
         protected override WebRequest GetWebRequest(Uri uri) {
-            HttpWebRequest result = (HttpWebRequest)base.GetWebRequest(uri);
+            HttpWebRequest request = (HttpWebRequest)base.GetWebRequest(uri);
             string post_dump = "SOAP Request:\n" +
-                string.Format("URL: {0}", result.RequestUri) +
+                string.Format("URL: {0}", request.RequestUri) +
                 "\n" +
-                $"Method: {result.Method}";
+                $"Method: {request.Method}";
             VfpProxy.log.LogConditional(post_dump, false, false);
-            return result;
+            return request;
         }
 
         protected override XmlWriter GetWriterForMessage(SoapClientMessage message, int bufferSize) {

@@ -122,7 +122,7 @@ namespace RenteRa.ARKManager_V4
     {
       // Strings are trimmed on the way back, so padding added on the host side does not reach the
       // service.
-      var docInfoWS = new DocumentInfoWS()
+      return new DocumentInfoWS()
       {
         CodiceErrore = obj.CodiceErrore,
         DescrizioneErrore = obj.DescrizioneErrore,
@@ -163,7 +163,6 @@ namespace RenteRa.ARKManager_V4
         DataUltimaModifica = obj.DataUltimaModifica,
         Autore = obj.Autore.NullSafeTrim()
       };
-      return docInfoWS;
     }
 
     internal static Anagrafica4Vfp ToAnagrafica4Vfp(this Anagrafica obj)
@@ -210,7 +209,7 @@ namespace RenteRa.ARKManager_V4
     /// </summary>
     internal static Anagrafica ToAnagrafica(this Anagrafica4Vfp obj)
     {
-      var anagrafica = new Anagrafica()
+      return new Anagrafica()
       {
         FromProdComplementare = obj.FromProdComplementare,
         Intermediario = obj.Intermediario,
@@ -243,7 +242,6 @@ namespace RenteRa.ARKManager_V4
         DataImpegno = obj.DataImpegno,
         DataNa = obj.DataNa
       };
-      return anagrafica;
     }
 
     internal static ClasseDocumento4Vfp ToClasseDocumento4Vfp(this ClasseDocumento obj)
@@ -269,7 +267,7 @@ namespace RenteRa.ARKManager_V4
     /// </summary>
     internal static ClasseDocumento ToClasseDocumento(this ClasseDocumento4Vfp obj)
     {
-      var classeDocumento = new ClasseDocumento()
+      return new ClasseDocumento()
       {
         Gruppo = obj.Gruppo.NullSafeTrim(),
         Modello = obj.Modello.NullSafeTrim(),
@@ -284,7 +282,6 @@ namespace RenteRa.ARKManager_V4
         Sme = obj.Sme,
         RilevanzaTributaria = obj.RilevanzaTributaria
       };
-      return classeDocumento;
     }
 
     internal static InfoTerzi4Vfp ToInfoTerzi4Vfp(this InfoTerzi obj)
@@ -301,7 +298,7 @@ namespace RenteRa.ARKManager_V4
     }
     internal static InfoTerzi ToInfoTerzi(this InfoTerzi4Vfp obj)
     {
-      var infoTerzi = new InfoTerzi()
+      return new InfoTerzi()
       {
         ToSign = obj.ToSign,
         StatoDocumento = obj.StatoDocumento,
@@ -310,7 +307,6 @@ namespace RenteRa.ARKManager_V4
         TermineRichiestoConservazione = obj.TermineRichiestoConservazione,
         MotivoAnnullamentoInvio = obj.MotivoAnnullamentoInvio.NullSafeTrim()
       };
-      return infoTerzi;
     }
 
     internal static DocumentResultWS4Vfp ToDocumentResultWS4Vfp(this DocumentResultWS obj)

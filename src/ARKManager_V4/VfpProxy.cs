@@ -171,7 +171,7 @@ namespace RenteRa.ARKManager_V4
                 {
                 checkInitialized();
                 //costruisco lo studio da inviare
-                Studio al  = new Studio()
+                Studio studio  = new Studio()
                                                    {
                                                    CAP = az.CAP,
                                                    CodStudio = az.Codice,
@@ -189,7 +189,7 @@ namespace RenteRa.ARKManager_V4
                 // az throws while Studio is being built and comes back as KO 9999.
                 AziendaWS az_ws = new AziendaWS()
                                                     {
-                                                    DatiAnagrafici = al
+                                                    DatiAnagrafici = studio
                                                     };
                 OperatoreWS op = new OperatoreWS()
                                                       {

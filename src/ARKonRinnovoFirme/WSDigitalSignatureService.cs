@@ -90,10 +90,10 @@ namespace RenteRa.ARKonRinnovoFirme
                 _entry.Password = logpwd;
 
 
-                System.Web.Script.Serialization.JavaScriptSerializer passw_serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
                 // The credentials are serialized by hand, not form-encoded, so special characters
                 // such as '&' reach the server unchanged.
-                string _rawcredentials = passw_serializer.Serialize(_entry);
+                string _rawcredentials = serializer.Serialize(_entry);
 
                 //Questo è l'unico metodo che bypassa l'applicazione dei qualsiasi tipo di formattazione ai parametri (And -> %26)
                 using (WSDigitalSignatureService.WebClientWithTimeout c = new WSDigitalSignatureService.WebClientWithTimeout(timeout))
@@ -113,7 +113,7 @@ namespace RenteRa.ARKonRinnovoFirme
                     // Credentials are saved only after a successful login, so a failed first login
                     // leaves usr and pwd null.
                     this.usr = logusr; this.pwd = logpwd;
-                    return "true" + "";
+                    return "true";
                 }
             }
             catch (Exception ex)
@@ -141,7 +141,7 @@ namespace RenteRa.ARKonRinnovoFirme
             // Re-login happens when the token is missing (null age falls back to 31) or older than
             // 30 minutes. If Login was never called, this logs in with null credentials. The same
             // guard is copied into every public method below.
-            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? risultatoLogin = this.Login(this.usr, this.pwd) : "true";
+            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? this.Login(this.usr, this.pwd) : "true";
             if (risultatoLogin == "true")
             {
                 string _fixedurl = "/Digitalsignature/api/v1/digitalsignature/renewsignature/expiringrequests";
@@ -189,7 +189,7 @@ namespace RenteRa.ARKonRinnovoFirme
 
         public string RequestGet(string username, int timeout = 15000)
         {
-            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? risultatoLogin = this.Login(this.usr, this.pwd) : "true";
+            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? this.Login(this.usr, this.pwd) : "true";
             if (risultatoLogin == "true")
             {
                 // username is concatenated without URL encoding. Characters such as '&' or '#' in
@@ -233,14 +233,14 @@ namespace RenteRa.ARKonRinnovoFirme
 
         public string CheckRequestData(string username, string request, int timeout = 15000)
         {
-            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? risultatoLogin = this.Login(this.usr, this.pwd) : "true";
+            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? this.Login(this.usr, this.pwd) : "true";
             if (risultatoLogin == "true")
             {
                 string _fixedurl = "/Digitalsignature/api/v1/digitalsignature/renewsignature/checkrequestdata";
                 string _url = hostname + _fixedurl;
                 try
                 {
-                    System.Web.Script.Serialization.JavaScriptSerializer passw_serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                    System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
                     // Throws KeyNotFoundException if email, pec or phoneMobile is missing, and
                     // NullReferenceException if a value is JSON null. Either way the catch below
                     // returns "false".
@@ -254,7 +254,7 @@ namespace RenteRa.ARKonRinnovoFirme
                     //Questo è l'unico metodo che bypassa l'applicazione dei qualsiasi tipo di formattazione ai parametri (And -> %26)
                     using (WSDigitalSignatureService.WebClientWithTimeout c = new WSDigitalSignatureService.WebClientWithTimeout(timeout))
                     {
-                        string _rawCheckRequestData = passw_serializer.Serialize(_entry);
+                        string _rawCheckRequestData = serializer.Serialize(_entry);
                         c.Headers.Add("Authorization", "Bearer " + xtoken.Token);
                         // No content-type header is set here, unlike in RequestPost. The response
                         // is decoded as ASCII, so non-ASCII characters come back as '?'.
@@ -292,7 +292,7 @@ namespace RenteRa.ARKonRinnovoFirme
 
         public string RequestState(string username, int timeout = 15000)
         {
-            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? risultatoLogin = this.Login(this.usr, this.pwd) : "true";
+            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? this.Login(this.usr, this.pwd) : "true";
             if (risultatoLogin == "true")
             {
                 string _fixedurl = "/Digitalsignature/api/v1/digitalsignature/renewsignature/requeststate?username=" + username;
@@ -334,7 +334,7 @@ namespace RenteRa.ARKonRinnovoFirme
 
         public string RequestPost(string username, string request, int timeout = 15000)
         {
-            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? risultatoLogin = this.Login(this.usr, this.pwd) : "true";
+            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? this.Login(this.usr, this.pwd) : "true";
             if (risultatoLogin == "true")
             {
                 // Same URL as RequestGet. The server tells the two apart only by the POST verb.
@@ -342,7 +342,7 @@ namespace RenteRa.ARKonRinnovoFirme
                 string _url = hostname + _fixedurl;
                 try
                 {
-                    System.Web.Script.Serialization.JavaScriptSerializer passw_serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                    System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
                     var _rawEntry = new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<Dictionary<string, object>>(request);
                     Types.jsRequestPostData _entry = new Types.jsRequestPostData();
                     // The username is taken from the request JSON, not from the parameter. The
@@ -370,7 +370,7 @@ namespace RenteRa.ARKonRinnovoFirme
                     //Questo è l'unico metodo che bypassa l'applicazione dei qualsiasi tipo di formattazione ai parametri (And -> %26)
                     using (WSDigitalSignatureService.WebClientWithTimeout c = new WSDigitalSignatureService.WebClientWithTimeout(timeout))
                     {
-                        string _rawRequestData = passw_serializer.Serialize(_entry);
+                        string _rawRequestData = serializer.Serialize(_entry);
                         c.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json";
                         c.Headers[System.Net.HttpRequestHeader.Accept] = "application/json";
                         c.Headers.Add("Authorization", "Bearer " + xtoken.Token);
@@ -410,7 +410,7 @@ namespace RenteRa.ARKonRinnovoFirme
 
         public string DownloadContract(string username, int timeout = 15000)
         {
-            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? risultatoLogin = this.Login(this.usr, this.pwd) : "true";
+            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? this.Login(this.usr, this.pwd) : "true";
             if (risultatoLogin == "true")
             {
                 string _fixedurl = "/Digitalsignature/api/v1/digitalsignature/renewsignature/downloadcontract?username=" + username;
@@ -458,7 +458,7 @@ namespace RenteRa.ARKonRinnovoFirme
 
         public string ConfirmContract(string username, int timeout = 15000)
         {
-            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? risultatoLogin = this.Login(this.usr, this.pwd) : "true";
+            string risultatoLogin = ((DateTime.Now - xtoken?.acquiringDate)?.TotalMinutes ?? 31) > 30 ? this.Login(this.usr, this.pwd) : "true";
             if (risultatoLogin == "true")
             {
                 string _fixedurl = "/Digitalsignature/api/v1/digitalsignature/renewsignature/confirmcontract?username=" + username;

@@ -52,8 +52,7 @@ namespace RenteRa.Preservation
             try
             {
                 List<MetaWithValue> Res = MetadataEngine.EstraiMetaDaXml(classeDocumento, filenameXMLorP7M, valueForMissing);
-                string jResult = JsonConvert.SerializeObject(new VfpJsonResult<List<MetaWithValue>> { Success = true, Value = Res });
-                return jResult;
+                return JsonConvert.SerializeObject(new VfpJsonResult<List<MetaWithValue>> { Success = true, Value = Res });
             }
             catch (Exception ex)
             {
@@ -68,8 +67,7 @@ namespace RenteRa.Preservation
             try
             {
                 string res = SendPdV(File.ReadAllBytes(zipFileName));
-                string jResult = JsonConvert.SerializeObject(new VfpJsonResult<string> { Success = true, Value = res });
-                return jResult;
+                return JsonConvert.SerializeObject(new VfpJsonResult<string> { Success = true, Value = res });
             }
             catch (FaultException<RepositoryServiceErrorData> ex)
             {
@@ -92,8 +90,7 @@ namespace RenteRa.Preservation
             try
             {
                 var res = GetUsedSpace(codCliente, idAzienda, anno);
-                string jResult = JsonConvert.SerializeObject(new VfpJsonResult<SpaceUsage> { Success = true, Value = res });
-                return jResult;
+                return JsonConvert.SerializeObject(new VfpJsonResult<SpaceUsage> { Success = true, Value = res });
             }
             catch (FaultException<RepositoryServiceErrorData> ex)
             {
@@ -115,8 +112,7 @@ namespace RenteRa.Preservation
             {
                 var res = GetAllDocument(codCliente, idAzienda, queryString);
                 // The document ids are joined into one comma-separated string for the host.
-                string jResult = JsonConvert.SerializeObject(new VfpJsonResult<string> { Success = true, Value = res.Select(el => el.IdPdV).Aggregate(",") });
-                return jResult;
+                return JsonConvert.SerializeObject(new VfpJsonResult<string> { Success = true, Value = res.Select(el => el.IdPdV).Aggregate(",") });
             }
             catch (FaultException<RepositoryServiceErrorData> ex)
             {
@@ -137,8 +133,7 @@ namespace RenteRa.Preservation
             try
             {
                 var res = GetPdVFile(idPdV, directory);
-                string jResult = JsonConvert.SerializeObject(new VfpJsonResult<string> { Success = true, Value = res });
-                return jResult;
+                return JsonConvert.SerializeObject(new VfpJsonResult<string> { Success = true, Value = res });
             }
             catch (FaultException<RepositoryServiceErrorData> ex)
             {
@@ -160,8 +155,7 @@ namespace RenteRa.Preservation
         /// </summary>
         public bool ConvertPdVFile4vfp(string filename)
         {
-            bool res = ConvertPdVFile(filename);
-            return res;
+            return ConvertPdVFile(filename);
         }
 
         /// <summary>
@@ -271,8 +265,7 @@ namespace RenteRa.Preservation
             {
                 // Unlike the other calls, this one does not close explicitly or abort on failure;
                 // disposal alone ends the channel.
-                var rec = clientPdV.getAllDocument(codCliente, idAzienda, queryString, null);
-                return rec;
+                return clientPdV.getAllDocument(codCliente, idAzienda, queryString, null);
             }
         }
 
@@ -307,8 +300,8 @@ namespace RenteRa.Preservation
             {
                 try
                 {
-                    var param1 = new ReportPdVRequestParam { Anno = anno };
-                    var partialResults = clientPdV.getReportPdV(codCliente, idAzienda, param1);
+                    var reportParams = new ReportPdVRequestParam { Anno = anno };
+                    var partialResults = clientPdV.getReportPdV(codCliente, idAzienda, reportParams);
                     clientPdV.Close();
 
                     foreach (var reportPdV in partialResults)

@@ -177,8 +177,7 @@ namespace RenteRa.Preservation
             // Matching is by exact group name, so a name that ComposeGroupName cannot produce
             // returns no queries, and every metadata value then stays empty or becomes the missing
             // marker.
-            var retLinq = (from q in sourceSet where q.QueryGroup == mappedGroup select q).ToList();
-            return retLinq;
+            return (from q in sourceSet where q.QueryGroup == mappedGroup select q).ToList();
         }
 
         private static bool IsFattura(ConservationKindEnum kind)
@@ -215,23 +214,23 @@ namespace RenteRa.Preservation
             if (valueForMissing == null) valueForMissing = VALUE_MISSING;
             List<MetaWithValue> values = new List<MetaWithValue>();
 
-            XElement xrNode = xmlDoc?.Document?.Root;
-            string xNamespace = xrNode?.Name?.NamespaceName;
+            XElement rootElement = xmlDoc?.Document?.Root;
+            string xNamespace = rootElement?.Name?.NamespaceName;
             // A document without a root element, or without a parseable one, stops here before any
             // schema detection.
             if (xNamespace == null) throw new NotImplementedException("Namespace nell'esito non valido!");
-            string rootNodeName = xrNode?.Name?.LocalName;
+            string rootNodeName = rootElement?.Name?.LocalName;
 
             FT_SCHEMA_VER schema = FT_SCHEMA_VER.Unknown;
 
             //priorita a versione dichiarata nel documento
-            if (xrNode?.Attribute("versione")?.Value?.ToUpper().StartsWith("FPR") ?? false)
+            if (rootElement?.Attribute("versione")?.Value?.ToUpper().StartsWith("FPR") ?? false)
             {
                 // The declared "versione" attribute wins over the namespace. If it matched both
                 // prefixes it would become Conflict, but a single value can match only one.
                 schema = (schema == FT_SCHEMA_VER.Unknown) ? FT_SCHEMA_VER.FPR12 : FT_SCHEMA_VER.Conflict;
             }
-            if (xrNode?.Attribute("versione")?.Value?.ToUpper().StartsWith("FPA") ?? false)
+            if (rootElement?.Attribute("versione")?.Value?.ToUpper().StartsWith("FPA") ?? false)
             {
                 schema = (schema == FT_SCHEMA_VER.Unknown) ? FT_SCHEMA_VER.FPA12 : FT_SCHEMA_VER.Conflict;
             }
@@ -325,8 +324,7 @@ namespace RenteRa.Preservation
             var elementsReached = xmlDoc.Root.XPathSelectElements(qi.QueryString, nsm);
             // Only the text of the first matched element is returned; it is null when nothing
             // matches, and the caller turns that into an empty string.
-            var copiedElement = elementsReached.Select(n => n.Value).FirstOrDefault();
-            return copiedElement;
+            return elementsReached.Select(n => n.Value).FirstOrDefault();
         }
     }
 }

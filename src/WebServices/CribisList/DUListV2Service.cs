@@ -1429,11 +1429,7 @@ namespace RenteRa.WebServices.CribisList {
         #endregion
         public string RicercaAnagrafica4Vfp(string userId, string password, string partitaIvaCodiceFiscale)
         {
-            string Result = this.getListaImpreseDnB(userId, password, "", "DranotraRequest", "", "", partitaIvaCodiceFiscale, "", "", "DNBLIS_WKI", "");
-            if (Result == null)
-                return "";
-            else
-                return Result;
+            return this.getListaImpreseDnB(userId, password, "", "DranotraRequest", "", "", partitaIvaCodiceFiscale, "", "", "DNBLIS_WKI", "") ?? "";
         }
 
     }

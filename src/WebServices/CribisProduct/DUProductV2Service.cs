@@ -1689,12 +1689,7 @@ namespace RenteRa.WebServices.CribisProduct {
                         string xmlRequest)
         {
 
-            string vResult = getProductByXML(userId, password, "", "DranotraRequest", "" , xmlRequest, "CCOM_CSEARCH", "");
-
-            if(vResult == null)
-                return "";
-
-            return vResult;
+            return getProductByXML(userId, password, "", "DranotraRequest", "" , xmlRequest, "CCOM_CSEARCH", "") ?? "";
         }
 
     /// <remarks/>
