@@ -117,8 +117,8 @@ namespace RenteRa
                 return new byte[0];
             uint fileSize = GetFileSize(handle, IntPtr.Zero);
             byte[] buffer = new byte[fileSize];
-            uint bytesReaded = 0;
-            uint dwResult = ReadFile(handle, buffer, fileSize, ref bytesReaded, IntPtr.Zero);
+            uint bytesRead = 0;
+            uint dwResult = ReadFile(handle, buffer, fileSize, ref bytesRead, IntPtr.Zero);
             CloseHandle(handle);
             return buffer;
         }
@@ -129,12 +129,12 @@ namespace RenteRa
                 throw new ArgumentNullException("path");
             if (bytes == null)
                 throw new ArgumentNullException("bytes");
-            uint bytesWriteen = 0;
+            uint bytesWritten = 0;
             uint fileHandle = CreateFile(path, GENERIC_WRITE, FILE_SHARE_WRITE, IntPtr.Zero, CREATE_ALWAYS, 0, IntPtr.Zero);
             if (fileHandle == uint.MaxValue)
                 throw new FileNotFoundException(path);
 
-            bool result = WriteFile(fileHandle, bytes, (uint)bytes.Length, ref bytesWriteen, IntPtr.Zero);
+            bool result = WriteFile(fileHandle, bytes, (uint)bytes.Length, ref bytesWritten, IntPtr.Zero);
             CloseHandle(fileHandle);
             if (result)
                 return true;
@@ -148,11 +148,11 @@ namespace RenteRa
                 throw new ArgumentNullException("path");
             if (bytes == null)
                 throw new ArgumentNullException("bytes");
-            uint bytesWriteen = 0;
+            uint bytesWritten = 0;
             uint fileHandle = CreateFile(path, GENERIC_WRITE, FILE_SHARE_WRITE, IntPtr.Zero, OPEN_ALWAYS, 0, IntPtr.Zero);
             uint iResult = SetFilePointer(fileHandle, 0, IntPtr.Zero, EMoveMethod.End);
 
-            bool result = WriteFile(fileHandle, bytes, (uint)bytes.Length, ref bytesWriteen, IntPtr.Zero);
+            bool result = WriteFile(fileHandle, bytes, (uint)bytes.Length, ref bytesWritten, IntPtr.Zero);
             CloseHandle(fileHandle);
             if (result)
                 return true;

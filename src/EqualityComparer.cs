@@ -37,8 +37,7 @@ namespace RenteRa
             if (ReferenceEquals(obj, null)) return 0;
             // Null objects and null keys both hash to 0. Hashing on the same key that Equals
             // compares keeps equal objects in the same bucket.
-            var hashCode = ReferenceEquals(this.keySelector(obj), null) ? 0 : this.keySelector(obj).GetHashCode();
-            return hashCode;
+            return ReferenceEquals(this.keySelector(obj), null) ? 0 : this.keySelector(obj).GetHashCode();
         }
     }
 }

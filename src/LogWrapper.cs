@@ -118,13 +118,13 @@ public class LogWrapper
     public ILog Setup(TipoLog logLevel, string name)
     {
         logName = name;
-        var localAppData = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Dranotra_LogServizi", logName + "Logs");
-        if (!System.IO.Directory.Exists(localAppData))
-            System.IO.Directory.CreateDirectory(localAppData);
+        var logFolder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Dranotra_LogServizi", logName + "Logs");
+        if (!System.IO.Directory.Exists(logFolder))
+            System.IO.Directory.CreateDirectory(logFolder);
 
         // The date is fixed when Setup runs, e.g. name "Svc" on 5 March 2024 gives
         // Svc_20240305.log.
-        var swaFile = System.IO.Path.Combine(localAppData, String.Format("{0}_{1:yyyyMMdd}.log", logName, DateTime.Now));
+        var logFile = System.IO.Path.Combine(logFolder, String.Format("{0}_{1:yyyyMMdd}.log", logName, DateTime.Now));
 
         var patternLayout = new log4net.Layout.PatternLayout
         {
@@ -135,7 +135,7 @@ public class LogWrapper
         var roller = new log4net.Appender.RollingFileAppender
         {
             AppendToFile = true,
-            File = swaFile,
+            File = logFile,
             RollingStyle = log4net.Appender.RollingFileAppender.RollingMode.Composite,
             PreserveLogFileNameExtension = true,
             MaxSizeRollBackups = 10,

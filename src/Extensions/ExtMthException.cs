@@ -11,7 +11,7 @@ namespace RenteRa.Extensions
         #region "GetAllMessages"
 
         /// <summary>
-        /// Gets all messages in an exception, user can specify the sparator.
+        /// Gets all messages in an exception, user can specify the separator.
         /// </summary>
         /// <param name="ex"></param>
         /// <param name="addStackTrace"></param>
@@ -23,13 +23,13 @@ namespace RenteRa.Extensions
 		}
 
         /// <summary>
-        /// Gets all messages in an exception, user can specify the sparator.
+        /// Gets all messages in an exception, user can specify the separator.
         /// </summary>
         /// <param name="ex"></param>
-        /// <param name="sparator"></param>
+        /// <param name="separator"></param>
         /// <param name="addStackTrace"></param>
         /// <returns></returns>
-        internal static string AllMessages(this Exception ex, string sparator = "\n\r", bool? addStackTrace = null)
+        internal static string AllMessages(this Exception ex, string separator = "\n\r", bool? addStackTrace = null)
         {
             // A null exception returns a fixed text instead of throwing.
             if (ex == null)
@@ -45,13 +45,13 @@ namespace RenteRa.Extensions
             // Messages run from the outer exception to the innermost.
             while (inner != null)
             {
-                err += sparator + inner.Message;
+                err += separator + inner.Message;
                 inner = inner.InnerException;
             }
 
             // Only the outer exception's stack trace is added, not the inner ones.
             if (addStackTrace.Value)
-                err += sparator + ex.StackTrace;
+                err += separator + ex.StackTrace;
 
             return err;
         }

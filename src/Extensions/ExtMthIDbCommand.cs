@@ -143,7 +143,7 @@ namespace RenteRa.Extensions
                 {
                     while (reader.Read())
                     {
-                        var itemEl = new List<XAttribute>();
+                        var itemAttributes = new List<XAttribute>();
                         for (int i = 0; i < reader.FieldCount; i++)
                         {
                             var value = reader.GetValue(i);
@@ -154,9 +154,9 @@ namespace RenteRa.Extensions
                             // Column names become XML attribute names, so each name must be a
                             // valid XML name and must not repeat in the row. Otherwise XAttribute
                             // or Add throws.
-                            itemEl.Add(new XAttribute(name, value));
+                            itemAttributes.Add(new XAttribute(name, value));
                         }
-                        rootElement.Add(new XElement(itemElementName, itemEl));
+                        rootElement.Add(new XElement(itemElementName, itemAttributes));
                     }
                 }
             }
@@ -253,8 +253,8 @@ namespace RenteRa.Extensions
             {
                 while (reader.Read())
                 {
-                    T1 key = reader.GetValue<T1>(0);
-                    list.Add(key);
+                    T1 item = reader.GetValue<T1>(0);
+                    list.Add(item);
                 }
             }
             return list;

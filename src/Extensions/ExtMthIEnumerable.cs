@@ -159,13 +159,13 @@ namespace RenteRa.Extensions
 		internal static string Aggregate(this IEnumerable<string> source, string separator = ",")
 		{
 			// A List is used as is, so any other sequence is materialised only once.
-			var arrayList = source as List<string> ?? source.ToList();
+			var items = source as List<string> ?? source.ToList();
 
 			// A single item comes back without a separator. For example, {"a","b","c"} with ","
 			// gives "a,b,c".
-			return arrayList.Count == 0 ?
+			return items.Count == 0 ?
 				string.Empty :
-                arrayList.Aggregate((s1, s2) => s1 + separator + s2);
+                items.Aggregate((s1, s2) => s1 + separator + s2);
 		}
 
 		/// <summary>
@@ -177,11 +177,11 @@ namespace RenteRa.Extensions
 		internal static string Aggregate(this IEnumerable<string> source, char separator)
 		{
 			// This works the same as the string-separator overload, with a char between items.
-			var arrayList = source as List<string> ?? source.ToList();
+			var items = source as List<string> ?? source.ToList();
 
-			return arrayList.Count == 0 ?
+			return items.Count == 0 ?
 				string.Empty :
-                arrayList.Aggregate((s1, s2) => s1 + separator + s2);
+                items.Aggregate((s1, s2) => s1 + separator + s2);
 		}
         #endregion
 

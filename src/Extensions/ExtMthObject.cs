@@ -49,7 +49,7 @@ namespace RenteRa.Extensions
         }
         #endregion
 
-        #region AddHanlder
+        #region AddHandler
         /// <summary>
         /// Aggiunge l'handler all'eventoelencato per il target specificato
         /// </summary>
@@ -57,7 +57,7 @@ namespace RenteRa.Extensions
         /// <param name="eventName">Event da registrare</param>
         /// <param name="targetObject">Oggetto che legge l'evento</param>
         /// <param name="targetMethod">Metodo dove è stato inserito l'handler (deve avere la signature corretta)</param>
-        internal static void AddHanlder(this object objectEventRaiser, string eventName, object targetObject, string targetMethod)
+        internal static void AddHandler(this object objectEventRaiser, string eventName, object targetObject, string targetMethod)
         {
             // All four arguments must be present; an empty event or method name counts as missing.
             if ((objectEventRaiser == null) || (targetObject == null) || (String.IsNullOrEmpty(targetMethod) || String.IsNullOrEmpty(eventName)))

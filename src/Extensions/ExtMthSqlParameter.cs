@@ -286,7 +286,7 @@ namespace RenteRa.Extensions
 			else if (p.SqlValue is SqlByte)
 			{
 				SqlByte val = (SqlByte)p.SqlValue;
-				return val.IsNull ? (long)valueForNull : val.Value;
+				return val.IsNull ? valueForNull : val.Value;
 			}
 			else if (p.SqlValue is SqlInt16)
 			{

@@ -30,7 +30,7 @@ namespace RenteRa.Extensions
 		/// <returns>System.Int16</returns>
 		internal static short GetValue(this SqlInt16 sqlValue, short valueIfNull)
 		{
-			return sqlValue.IsNull ? (short)valueIfNull : sqlValue.Value;
+			return sqlValue.IsNull ? valueIfNull : sqlValue.Value;
 		}
 		#endregion SqlInt16
 

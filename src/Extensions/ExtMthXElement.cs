@@ -478,10 +478,10 @@ namespace RenteRa.Extensions
         {
             // Searches child elements, not attributes; a missing element gives null and an empty
             // one gives "".
-            XElement xa = xml.Element(elementName);
+            XElement xe = xml.Element(elementName);
             // XElement.Value joins the text of all descendants, so nested markup is flattened into
             // one string.
-            return (xa == null) ? null : xa.Value;
+            return (xe == null) ? null : xe.Value;
         }
 
         /// <summary>
@@ -493,8 +493,8 @@ namespace RenteRa.Extensions
         internal static string ElementValueOrDefault(this XElement xml, XName elementName, string defaultValue) 
         {
             // The default is used only when the element is missing; an empty element returns "".
-            XElement xa = xml.Element(elementName);
-            return (xa == null) ? defaultValue : xa.Value;
+            XElement xe = xml.Element(elementName);
+            return (xe == null) ? defaultValue : xe.Value;
         }
         
         /// <summary>
@@ -507,8 +507,8 @@ namespace RenteRa.Extensions
         {
             // Only "True" or "False", in any case, parse; otherwise the default is returned.
             bool i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !bool.TryParse(xa.Value, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !bool.TryParse(xe.Value, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -521,8 +521,8 @@ namespace RenteRa.Extensions
         {
             // A value outside -128..127 gives the default.
             sbyte i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !sbyte.TryParse(xa.Value, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !sbyte.TryParse(xe.Value, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -535,8 +535,8 @@ namespace RenteRa.Extensions
         {
             // A value outside 0..255 gives the default.
             byte i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !byte.TryParse(xa.Value, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !byte.TryParse(xe.Value, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -550,8 +550,8 @@ namespace RenteRa.Extensions
             // The return type is int, wider than the short that is read, so the result needs a
             // cast to assign it back to a short.
             short i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !short.TryParse(xa.Value, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !short.TryParse(xe.Value, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -564,8 +564,8 @@ namespace RenteRa.Extensions
         {
             // The return type is int, not ushort; negative text gives the default.
             ushort i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !ushort.TryParse(xa.Value, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !ushort.TryParse(xe.Value, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -578,8 +578,8 @@ namespace RenteRa.Extensions
         {
             // Overflow or non-numeric text gives the default.
             int i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !int.TryParse(xa.Value, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !int.TryParse(xe.Value, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -592,8 +592,8 @@ namespace RenteRa.Extensions
         {
             // Negative text gives the default.
             uint i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !uint.TryParse(xa.Value, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !uint.TryParse(xe.Value, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -606,8 +606,8 @@ namespace RenteRa.Extensions
         {
             // Values beyond long range give the default.
             long i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !long.TryParse(xa.Value, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !long.TryParse(xe.Value, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -620,8 +620,8 @@ namespace RenteRa.Extensions
         {
             // Negative text gives the default.
             ulong i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !ulong.TryParse(xa.Value, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !ulong.TryParse(xe.Value, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -635,8 +635,8 @@ namespace RenteRa.Extensions
             // Like the attribute overloads, this one parses with the invariant culture, but with
             // the Number style, so signs and thousands separators are accepted.
             decimal i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !decimal.TryParse(xa.Value, NumberStyles.Number, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !decimal.TryParse(xe.Value, NumberStyles.Number, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -650,8 +650,8 @@ namespace RenteRa.Extensions
             // The invariant culture sets the decimal separator here, as in the attribute
             // overloads.
             double i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !double.TryParse(xa.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !double.TryParse(xe.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -665,8 +665,8 @@ namespace RenteRa.Extensions
             // The invariant culture sets the decimal separator here, as in the attribute
             // overloads.
             float i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !float.TryParse(xa.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !float.TryParse(xe.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out i)) ? defaultValue : i;
         }
 
         /// <summary>
@@ -679,8 +679,8 @@ namespace RenteRa.Extensions
         {
             // Culture-dependent DateTime parsing, as in the attribute overload.
             DateTime i;
-            XElement xa = xml.Element(elementName);
-            return (xa == null || !DateTime.TryParse(xa.Value, out i)) ? defaultValue : i;
+            XElement xe = xml.Element(elementName);
+            return (xe == null || !DateTime.TryParse(xe.Value, out i)) ? defaultValue : i;
         }
         #endregion
     }

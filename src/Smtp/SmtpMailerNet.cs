@@ -407,21 +407,21 @@ namespace RenteRa.Smtp
                 File.WriteAllText(bodyPath, Body, Encoding.UTF8);
 
                 //Estrae le immagini unendole al testo
-                Dictionary<string, string> cid2ImagePath;
-                // Keys of cid2ImagePath are image file paths and values are their content IDs.
+                Dictionary<string, string> imagePath2Cid;
+                // Keys of imagePath2Cid are image file paths and values are their content IDs.
                 // Each pair becomes a LinkedResource whose MIME type comes from the file
                 // extension, for example ".png" gives "image/png".
-                string htmlCorrected = Util.AnalyzeHtmlFileMergingImages(bodyPath, out cid2ImagePath);
+                string htmlCorrected = Util.AnalyzeHtmlFileMergingImages(bodyPath, out imagePath2Cid);
 
 
                 //Alternate view in cui inserisco il testo preparato
                 AlternateView avHtml = AlternateView.CreateAlternateViewFromString(htmlCorrected, Encoding.UTF8, "text/html");
 
                 //Aggiunge le immagini necessarie come collegamenti
-                foreach (var item in cid2ImagePath.Keys.Select(key =>
+                foreach (var item in imagePath2Cid.Keys.Select(key =>
                             new LinkedResource(key, MimeMapping.GetMimeMapping(key))
                             {
-                                ContentId = cid2ImagePath[key]
+                                ContentId = imagePath2Cid[key]
                             }))
                         avHtml.LinkedResources.Add(item);                
 
