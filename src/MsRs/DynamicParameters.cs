@@ -211,11 +211,11 @@ namespace RenteRa.MsRs {
                         // The qualified path is also written back into the XML, so the stored
                         // RdlContent refers to the same key that is used in SubReports.
                         string rPath = repNode.InnerText = qualifyReportPath(repNode.InnerText);
-                        var hlpr = new RdlHelper(rPath, contentLoader, scaleWidthFactor, this);
-                        this.SubReports.Add(rPath, hlpr);
+                        var subReportHelper = new RdlHelper(rPath, contentLoader, scaleWidthFactor, this);
+                        this.SubReports.Add(rPath, subReportHelper);
                         // Nested subreports are flattened into this dictionary. A path that is
                         // used twice makes Add throw.
-                        this.SubReports.AddRange(hlpr.SubReports);
+                        this.SubReports.AddRange(subReportHelper.SubReports);
                     }
                 }
 
@@ -323,9 +323,9 @@ namespace RenteRa.MsRs {
 
 
         private void scaleDimension(XmlNode dimensionNode, double factor) {
-            string um;
-            double tmp = literalDimensionToDouble(dimensionNode.InnerText, out um);
-            dimensionNode.InnerText = (tmp * factor).ToString(CultureInfo.InvariantCulture) + um;
+            string unit;
+            double value = literalDimensionToDouble(dimensionNode.InnerText, out unit);
+            dimensionNode.InnerText = (value * factor).ToString(CultureInfo.InvariantCulture) + unit;
         }
 
         private double literalDimensionToDouble(string literalDimension, out string um) {
@@ -393,32 +393,32 @@ namespace RenteRa.MsRs {
         private void processQueryParameters(SqlCommand command, QueryParameterInfo[] queryParameters, ReportParameterInfoCollection reportParams) {
 
             // Convert query params to sql params
-            foreach (var qry in queryParameters) {
-                Match m = extractParamNameRex.Match(qry.Value);
-                if (!m.Success) throw new Exception("Can't parse query parameter expression: " + qry.Value);
+            foreach (var queryParam in queryParameters) {
+                Match m = extractParamNameRex.Match(queryParam.Value);
+                if (!m.Success) throw new Exception("Can't parse query parameter expression: " + queryParam.Value);
 
                 // The report parameter referenced by the expression must exist in the viewer's
                 // current parameter collection.
                 ReportParameterInfo reportParam = reportParams[m.Groups["name"].Value];
                 if (reportParam.DataType == ParameterDataType.DateTime) {
-                    var nfi = DateTimeFormatInfo.CurrentInfo;
+                    var dateFormat = DateTimeFormatInfo.CurrentInfo;
                     // Only the first value of a DateTime parameter is used, and it is parsed with
                     // the current culture.
-                    command.Parameters.AddWithValue(qry.Name, DateTime.Parse(reportParam.Values[0], nfi, DateTimeStyles.AssumeLocal));
+                    command.Parameters.AddWithValue(queryParam.Name, DateTime.Parse(reportParam.Values[0], dateFormat, DateTimeStyles.AssumeLocal));
                 } else {
                     if (reportParam.MultiValue) {
                         var multiNames = new List<string>();
                         for (int i = 0; i < reportParam.Values.Count; i++) {
-                            string multiName = qry.Name + "_mv" + i;
+                            string multiName = queryParam.Name + "_mv" + i;
                             command.Parameters.AddWithValue(multiName, (object)reportParam.Values[i] ?? DBNull.Value);
                             multiNames.Add(multiName);
                         }
                         // Turns a single placeholder such as @ids into @ids_mv0,@ids_mv1. The
-                        // replacement is plain text, so any other name that begins with qry.Name
+                        // replacement is plain text, so any other name that begins with queryParam.Name
                         // is rewritten too. With no values, the placeholder becomes empty.
-                        command.CommandText = command.CommandText.Replace(qry.Name, string.Join(",", multiNames));
+                        command.CommandText = command.CommandText.Replace(queryParam.Name, string.Join(",", multiNames));
                     }
-                    else command.Parameters.AddWithValue(qry.Name, (object)reportParam.Values[0] ?? DBNull.Value);
+                    else command.Parameters.AddWithValue(queryParam.Name, (object)reportParam.Values[0] ?? DBNull.Value);
                 }
             }
         }

@@ -23,10 +23,10 @@ namespace RenteRa.MsRs {
             // The converted connection string is used both to read the schema here and as the
             // report's own data source connection string.
             string connString = OdbcConnectionStringHlpr.ToSqlConnectionString(odbcAdbConnectionString);
-            DataTable sch;
+            DataTable schemaTable;
             using (SqlConnection conn = new SqlConnection(connString))
-            using (SqlDataReader stmt = (SqlDataReader)conn.ExecuteReader(query))
-                sch = stmt.GetSchemaTable();
+            using (SqlDataReader reader = (SqlDataReader)conn.ExecuteReader(query))
+                schemaTable = reader.GetSchemaTable();
 
             // The template must hold one sample column per ColType, in the same position in
             // Fields, TablixColumns, both rows and TablixMembers, so that loadTemplates can pair
@@ -73,7 +73,7 @@ namespace RenteRa.MsRs {
             xTablixMembers.RemoveAll();
 
             // Loop through the columns to add
-            foreach (SqlColumnMetadata colInfo in sch.AsEnumerable().Select(e => e.ToSqlColumnMetadata()).Where(e => e.DataTypeName != "timestamp")) {
+            foreach (SqlColumnMetadata colInfo in schemaTable.AsEnumerable().Select(e => e.ToSqlColumnMetadata()).Where(e => e.DataTypeName != "timestamp")) {
                 // Determine column type from DataTypeName
                 ColInfo colTemplate;
                 // Any CLR type not listed here, such as decimal, long or byte[], is rendered with

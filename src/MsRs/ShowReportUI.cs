@@ -109,7 +109,7 @@ namespace RenteRa.MsRs
             {
                 var uiSettings = XElement.Load(new StringReader(settings));
                 var windowState = uiSettings.Element("WindowState").Value;
-                var dm = uiSettings.Element("DisplayMode").Value;
+                var displayMode = uiSettings.Element("DisplayMode").Value;
                 var pos = uiSettings.Element("Position");
                 var size = uiSettings.Element("Dimension");
                 var zoom = uiSettings.Element("Zoom");
@@ -117,7 +117,7 @@ namespace RenteRa.MsRs
                 Location = new System.Drawing.Point(int.Parse(pos.Attribute("Left").Value), int.Parse(pos.Attribute("Top").Value));
                 Size = new System.Drawing.Size(int.Parse(size.Attribute("Width").Value), int.Parse(size.Attribute("Height").Value));
                 WindowState = (FormWindowState)Enum.Parse(typeof(FormWindowState), windowState);
-                reportViewer.SetDisplayMode((DisplayMode)Enum.Parse(typeof(DisplayMode), dm));
+                reportViewer.SetDisplayMode((DisplayMode)Enum.Parse(typeof(DisplayMode), displayMode));
 
                 reportViewer.ZoomMode = (ZoomMode)Enum.Parse(typeof(ZoomMode), zoom.Attribute("ZoomMode").Value);
                 reportViewer.ZoomPercent = int.Parse(zoom.Attribute("ZoomPercent").Value);
