@@ -47,14 +47,14 @@ namespace RenteRa.FatturaPA4Vfp
                 content = Convert.FromBase64String(Encoding.Default.GetString(content));
             }
 
-            SignedCms s = new SignedCms();
-            s.Decode(content);
+            SignedCms signedCms = new SignedCms();
+            signedCms.Decode(content);
 
             // A detached signature holds no content, so extraction is refused.
-            if (s.Detached)
+            if (signedCms.Detached)
                 throw new ArgumentException("Non è possibile estrarre il contenuto da un file di firma.");
 
-            return s?.ContentInfo?.Content;
+            return signedCms?.ContentInfo?.Content;
         }
 
         /// <summary>
@@ -98,14 +98,14 @@ namespace RenteRa.FatturaPA4Vfp
         private static bool isP7mDerFormat(byte[] content)
         {
             // ObjectID 1.2.840.113549.1.7.2 in HEX
-            var osIdSignedMsg = new byte[] { 0x06, 0x09, 0x2a, 0x86, 0x48, 0x86, 0xf7, 0x0d, 0x01, 0x07, 0x02 };
+            var signedDataOid = new byte[] { 0x06, 0x09, 0x2a, 0x86, 0x48, 0x86, 0xf7, 0x0d, 0x01, 0x07, 0x02 };
 
             var contentBeginBytes = content.Take(2 + 30); // 2: Tag + Length - 30: ObjectID Max Offset
 
             for (int offset = 0; offset < 16; offset++)
             {
-                var potentialOsIdSigned = contentBeginBytes.Skip(offset).Take(osIdSignedMsg.Length);
-                if (potentialOsIdSigned.SequenceEqual(osIdSignedMsg)) return true;
+                var candidateOid = contentBeginBytes.Skip(offset).Take(signedDataOid.Length);
+                if (candidateOid.SequenceEqual(signedDataOid)) return true;
             }
             return false;
         }

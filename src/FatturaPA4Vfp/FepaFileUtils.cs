@@ -18,15 +18,15 @@ namespace RenteRa.FatturaPA4Vfp
         /// </summary>
         internal static byte[] StripBOM(byte[] Content)
         {
-            var bom = Content.Take(10);
+            var leadingBytes = Content.Take(10);
 
             int offset = -1;
 
-            if (bom.Take(3).SequenceEqual(new byte[] { 0xEF, 0xBB, 0xBF })) offset = 3;
-            else if (bom.Take(2).SequenceEqual(new byte[] { 0xFE, 0xFF })) offset = 2;
-            else if (bom.Take(2).SequenceEqual(new byte[] { 0xFF, 0xFE })) offset = 2;
-            else if (bom.Take(4).SequenceEqual(new byte[] { 0x00, 0x00, 0xFE, 0xFF })) offset = 4;
-            else if (bom.Take(4).SequenceEqual(new byte[] { 0xFF, 0xFE, 0x00, 0x00 })) offset = 4;
+            if (leadingBytes.Take(3).SequenceEqual(new byte[] { 0xEF, 0xBB, 0xBF })) offset = 3;
+            else if (leadingBytes.Take(2).SequenceEqual(new byte[] { 0xFE, 0xFF })) offset = 2;
+            else if (leadingBytes.Take(2).SequenceEqual(new byte[] { 0xFF, 0xFE })) offset = 2;
+            else if (leadingBytes.Take(4).SequenceEqual(new byte[] { 0x00, 0x00, 0xFE, 0xFF })) offset = 4;
+            else if (leadingBytes.Take(4).SequenceEqual(new byte[] { 0xFF, 0xFE, 0x00, 0x00 })) offset = 4;
 
             // Without a recognised BOM the same array instance is returned, not a copy.
             if (offset <= 0) return Content;

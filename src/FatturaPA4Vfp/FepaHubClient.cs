@@ -18,11 +18,11 @@ namespace RenteRa.FatturaPA4Vfp
     public class FepaHubClient
     {
         readonly HttpClient client = null;
-        readonly HttpClient client2 = null;
+        readonly HttpClient healthCheckClient = null;
 
         /// <summary>
         /// Two HttpClient instances are built from the same certificate bytes: client carries every
-        /// business call with the default timeout, client2 serves only the health check with a
+        /// business call with the default timeout, healthCheckClient serves only the health check with a
         /// short timeout.
         /// </summary>
         public FepaHubClient(Action<HttpClient> setupAction = null, byte[] clientCert = null, string clientPwd = null)
@@ -47,34 +47,34 @@ namespace RenteRa.FatturaPA4Vfp
 
             if (clientCert == null)
             {
-                this.client2 = new HttpClient();
+                this.healthCheckClient = new HttpClient();
             }
             else
             {
-                X509Certificate2 cert2 = new X509Certificate2(clientCert, clientPwd);
-                WebRequestHandler requestHandler2 = new WebRequestHandler();
-                requestHandler2.ClientCertificates.Add(cert2);
-                this.client2 = new HttpClient(requestHandler2);
+                X509Certificate2 healthCheckCert = new X509Certificate2(clientCert, clientPwd);
+                WebRequestHandler healthCheckHandler = new WebRequestHandler();
+                healthCheckHandler.ClientCertificates.Add(healthCheckCert);
+                this.healthCheckClient = new HttpClient(healthCheckHandler);
             }
 
             // The health-check timeout comes from DRANOTRA_HUBHEALTHCHECK_TIMEOUT in whole seconds; a
             // missing, non-numeric, zero or negative value falls back to 3.
             int timeout = 3; // default 3 secondi
-            var tout = Environment.GetEnvironmentVariable("DRANOTRA_HUBHEALTHCHECK_TIMEOUT") ?? $"{timeout}";
-            if (!int.TryParse(tout, out timeout) || timeout <= 0) timeout = 3;
+            var timeoutSetting = Environment.GetEnvironmentVariable("DRANOTRA_HUBHEALTHCHECK_TIMEOUT") ?? $"{timeout}";
+            if (!int.TryParse(timeoutSetting, out timeout) || timeout <= 0) timeout = 3;
 
             // Timeout must be set before the first request is sent, since HttpClient rejects
             // changes afterwards.
-            client2.Timeout = new TimeSpan(0, 0, timeout);
+            healthCheckClient.Timeout = new TimeSpan(0, 0, timeout);
 
-            client2.BaseAddress = new Uri("https://apife-test.vendor.example/API/");
-            client2.DefaultRequestHeaders.Accept.Clear();
-            client2.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+            healthCheckClient.BaseAddress = new Uri("https://apife-test.vendor.example/API/");
+            healthCheckClient.DefaultRequestHeaders.Accept.Clear();
+            healthCheckClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
             // setupAction runs last, after base address and headers, so it can override them on
             // both clients; it is invoked once per client.
             if (setupAction != null) setupAction(this.client);
-            if (setupAction != null) setupAction(this.client2);
+            if (setupAction != null) setupAction(this.healthCheckClient);
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace RenteRa.FatturaPA4Vfp
             }
         }
 
-        #region EulaSeriece
+        #region EulaService
 
         public string EulaStatus4Vfp(string prodotto, string licenza, string pIva)
         {
@@ -197,7 +197,7 @@ namespace RenteRa.FatturaPA4Vfp
 
         #endregion
 
-        #region FattureAttiveSeriece
+        #region FattureAttiveService
 
         public InvioResult FattureAttiveInvio(string prodotto, string licenza, string idFatturaProd, string formatoFile, byte[] content, bool applySign)
         {
@@ -269,7 +269,7 @@ namespace RenteRa.FatturaPA4Vfp
 
         #endregion
 
-        #region FatturePassiveSeriece
+        #region FatturePassiveService
 
         public string FatturePassiveLista4Vfp(string prodotto, string licenza, string codiceDestinatario, ParamsFattureRx parametri)
         {
@@ -304,7 +304,7 @@ namespace RenteRa.FatturaPA4Vfp
 
         #endregion
 
-        #region HealthCheckSeriece
+        #region HealthCheckService
 
         public string HealthCheck4Vfp()
         {
@@ -315,9 +315,9 @@ namespace RenteRa.FatturaPA4Vfp
 
         async Task<string> HealthCheck4VfpAsync()
         {
-            // Uses client2 so a slow hub fails within the short health-check timeout instead of
+            // Uses healthCheckClient so a slow hub fails within the short health-check timeout instead of
             // the default one.
-            HttpResponseMessage response = await this.client2.GetAsync("HealthCheck?").ConfigureAwait(false);
+            HttpResponseMessage response = await this.healthCheckClient.GetAsync("HealthCheck?").ConfigureAwait(false);
             await ThrowOnRestErrors(response).ConfigureAwait(false);
             return await response.Content.ReadAsStringAsync().ConfigureAwait(false);
         }

@@ -109,8 +109,8 @@ namespace RenteRa.FatturaPA4Vfp
 
         public bool ApplySignature(string inputFileUri)
         {
-            bool signatureOk = ChooseCertificate(false);
-            if (!signatureOk) return false;
+            bool certificateChosen = ChooseCertificate(false);
+            if (!certificateChosen) return false;
 
             var signedBytes = WKISigner.CadesSigner.Sign(inputFileUri, cmsSigner);
 

@@ -81,10 +81,10 @@ namespace RenteRa.JsonEntity
             if (json.IsNullOrWhiteSpace())
                 throw new ApplicationException(@"Json not found: create Resource folder under JsEntity and copy json inside with the same name of class and json extension (e.g. Conservation_MetaList.json). Set Build Action to Embedded Resource.");
 
-            // The file must hold a JSON array of T; a literal null array would leave stfs null.
-            var stfs = JsonConvert.DeserializeObject<List<T>>(json);
+            // The file must hold a JSON array of T; a literal null array would leave items null.
+            var items = JsonConvert.DeserializeObject<List<T>>(json);
 
-            return stfs.AsQueryable();
+            return items.AsQueryable();
         }
 
 

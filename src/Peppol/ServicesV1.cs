@@ -54,12 +54,12 @@ namespace RenteRa.Peppol
 			};
 
 			var pd = postData.ToUrlEncodedNameValueParams();
-			var j = chiamaPost<Login>("/login", pd);
-			throwIfNotSuccess("/login".Substring(1), j);
+			var result = chiamaPost<Login>("/login", pd);
+			throwIfNotSuccess("/login".Substring(1), result);
 			// identifierCode is set only after the hub confirms the login. Every later call sends
 			// it as the company key.
 			identifierCode = pIva;
-			sessId = j.HubSessionId;
+			sessId = result.HubSessionId;
 			loggedIn = true;
 
 			if (loggedIn)
@@ -70,17 +70,16 @@ namespace RenteRa.Peppol
 		{
 			checkInitialized();
 			var pd = parametri.ToUrlEncodedNameValueParamsEx();
-			var j = chiamaPost<GenericResult>("/save-company", pd);
-			throwIfNotSuccess("/save-company".Substring(1), j);
-			return j;
+			var result = chiamaPost<GenericResult>("/save-company", pd);
+			throwIfNotSuccess("/save-company".Substring(1), result);
+			return result;
 		}
 
 		GenericResult updateCompany(Dictionary<string, object> parametri)
 		{
 			checkInitialized();
 			var pd = parametri.ToUrlEncodedNameValueParamsEx();
-			var j = chiamaPost<GenericResult>("/update-company", pd);
-			return j;
+			return chiamaPost<GenericResult>("/update-company", pd);
 		}
 
 		SaveUser saveUser(string login, string password, string fullName, string email, bool enabled = true)
@@ -98,10 +97,10 @@ namespace RenteRa.Peppol
 			if (password != null)
 				postData.Add("password", password);
 
-			var j = chiamaPost<SaveUser>("/save-user", postData.ToUrlEncodedNameValueParams());
-			if (j.Success == false)
-				throwIfNotSuccess("/save-user".Substring(1), j);
-			return j;
+			var result = chiamaPost<SaveUser>("/save-user", postData.ToUrlEncodedNameValueParams());
+			if (result.Success == false)
+				throwIfNotSuccess("/save-user".Substring(1), result);
+			return result;
 		}
 
 		GenericResult updateUser(string login, string fullName, string email, bool enabled)
@@ -116,9 +115,9 @@ namespace RenteRa.Peppol
 			};
 
 			var pd = postData.ToUrlEncodedNameValueParams();
-			var j = chiamaPost<GenericResult>("/update-user", pd);
-			throwIfNotSuccess("/update-user".Substring(1), j);
-			return j;
+			var result = chiamaPost<GenericResult>("/update-user", pd);
+			throwIfNotSuccess("/update-user".Substring(1), result);
+			return result;
 		}
 
 		GenericResult enableOrDisableUserCompany(string username, bool enabled)
@@ -132,9 +131,9 @@ namespace RenteRa.Peppol
 			};
 
 			var pd = postData.ToUrlEncodedNameValueParams();
-			var j = chiamaPost<GenericResult>("/enable-or-disable-user-company", pd);
-			throwIfNotSuccess("/enable-or-disable-user-company".Substring(1), j);
-			return j;
+			var result = chiamaPost<GenericResult>("/enable-or-disable-user-company", pd);
+			throwIfNotSuccess("/enable-or-disable-user-company".Substring(1), result);
+			return result;
 		}
 
 		GenericResult enableOrDisableChannel(JalberoEnums.DocumentType documentType, JalberoEnums.IssuerParty issuerParty, JalberoEnums.Channel channelType, bool enabled)
@@ -150,18 +149,18 @@ namespace RenteRa.Peppol
 			};
 
 			var pd = postData.ToUrlEncodedNameValueParams();
-			var j = chiamaPost<GenericResult>("/enable-or-disable-channel", pd);
-			throwIfNotSuccess("/enable-or-disable-channel".Substring(1), j);
-			return j;
+			var result = chiamaPost<GenericResult>("/enable-or-disable-channel", pd);
+			throwIfNotSuccess("/enable-or-disable-channel".Substring(1), result);
+			return result;
 		}
 
 		GenericResult enableOrDisableService(Dictionary<string, object> parametri)
 		{
 			checkInitialized();
 			var pd = parametri.ToUrlEncodedNameValueParams();
-			var j = chiamaPost<GenericResult>("/enable-or-disable-service", pd);
-			throwIfNotSuccess("/enable-or-disable-service".Substring(1), j);
-			return j;
+			var result = chiamaPost<GenericResult>("/enable-or-disable-service", pd);
+			throwIfNotSuccess("/enable-or-disable-service".Substring(1), result);
+			return result;
 		}
 
 		GetInputChannels getInputChannels(JalberoEnums.DocumentType? documentType = null, JalberoEnums.IssuerParty? issuerParty = null)
@@ -178,9 +177,9 @@ namespace RenteRa.Peppol
 			if (issuerParty != null)
 				postData.Add("issuerParty", issuerParty);
 
-			var j = chiamaGet<GetInputChannels>("/get-input-channels", postData.ToUrlEncodedNameValueParams());
-			throwIfNotSuccess("/get-input-channels".Substring(1), j);
-			return j;
+			var result = chiamaGet<GetInputChannels>("/get-input-channels", postData.ToUrlEncodedNameValueParams());
+			throwIfNotSuccess("/get-input-channels".Substring(1), result);
+			return result;
 		}
 
 		GetOutputChannels getOutputChannels(JalberoEnums.DocumentType? documentType = null, JalberoEnums.IssuerParty? issuerParty = null)
@@ -195,9 +194,9 @@ namespace RenteRa.Peppol
 			if (issuerParty != null)
 				postData.Add("issuerParty", issuerParty);
 
-			var j = chiamaGet<GetOutputChannels>("/get-output-channels", postData.ToUrlEncodedNameValueParams());
-			throwIfNotSuccess("/get-output-channels".Substring(1), j);
-			return j;
+			var result = chiamaGet<GetOutputChannels>("/get-output-channels", postData.ToUrlEncodedNameValueParams());
+			throwIfNotSuccess("/get-output-channels".Substring(1), result);
+			return result;
 		}
 
 		UploadDocument uploadDocuments(JalberoEnums.DocumentType documentType, JalberoEnums.IssuerParty issuerParty, string fileName, JalberoEnums.FileFormat fileFormat, string fileContent, JalberoEnums.Channel? outputChannelType = null)
@@ -215,9 +214,9 @@ namespace RenteRa.Peppol
 			if (outputChannelType != null)
 				postData.Add("outputChannelType", outputChannelType);
 
-			var j = chiamaPost<UploadDocument>("/upload-documents", postData.ToUrlEncodedNameValueParams());
-			throwIfNotSuccess("/upload-documents".Substring(1), j);
-			return j;
+			var result = chiamaPost<UploadDocument>("/upload-documents", postData.ToUrlEncodedNameValueParams());
+			throwIfNotSuccess("/upload-documents".Substring(1), result);
+			return result;
 		}
 
 		GetReceivedDocumentsDetails getReceivedDocumentsDetails(string dateFrom, string dateTo, bool withBinaryData, string inputFlowCode = null, JalberoEnums.DocumentType? documentType = null, JalberoEnums.Channel? inputChannelType = null)
@@ -237,9 +236,9 @@ namespace RenteRa.Peppol
 			if (inputChannelType != null)
 				postData.Add("inputChannelType", inputChannelType);
 
-			var j = chiamaGet<GetReceivedDocumentsDetails>("/get-received-documents-details", postData.ToUrlEncodedNameValueParams());
-			throwIfNotSuccess("/get-received-documents-details".Substring(1), j);
-			return j;
+			var result = chiamaGet<GetReceivedDocumentsDetails>("/get-received-documents-details", postData.ToUrlEncodedNameValueParams());
+			throwIfNotSuccess("/get-received-documents-details".Substring(1), result);
+			return result;
 		}
 
 		GetIssuedDocumentsDetails getIssuedDocumentsDetails(string dateFrom, string dateTo, string inputFlowCode = null, JalberoEnums.DocumentType? documentType = null, JalberoEnums.Channel? outputChannelType = null)
@@ -258,9 +257,9 @@ namespace RenteRa.Peppol
 			if (outputChannelType != null)
 				postData.Add("outputChannelType", outputChannelType);
 
-			var j = chiamaGet<GetIssuedDocumentsDetails>("/get-issued-documents-details", postData.ToUrlEncodedNameValueParams());
-			throwIfNotSuccess("/get-issued-documents-details".Substring(1), j);
-			return j;
+			var result = chiamaGet<GetIssuedDocumentsDetails>("/get-issued-documents-details", postData.ToUrlEncodedNameValueParams());
+			throwIfNotSuccess("/get-issued-documents-details".Substring(1), result);
+			return result;
 		}
 
 		GetLoadedDocumentsCount getLoadedDocumentsCount(string dateFrom, string dateTo, JalberoEnums.FileFormat? fileFormat = null, JalberoEnums.DocumentType? documentType = null, JalberoEnums.Channel? inputChannelType = null)
@@ -279,9 +278,9 @@ namespace RenteRa.Peppol
 			};
 
 			var pd = postData.ToUrlEncodedNameValueParams();
-			var j = chiamaGet<GetLoadedDocumentsCount>("/get-loaded-documents-count", pd);
-			throwIfNotSuccess("/get-loaded-documents-count".Substring(1), j);
-			return j;
+			var result = chiamaGet<GetLoadedDocumentsCount>("/get-loaded-documents-count", pd);
+			throwIfNotSuccess("/get-loaded-documents-count".Substring(1), result);
+			return result;
 		}
 
 		GetRoutedDocumentsCount getRoutedDocumentsCount(string dateFrom, string dateTo, JalberoEnums.IssuerParty? issuerParty = null, JalberoEnums.DocumentType? documentType = null, JalberoEnums.Channel? outputChannelType = null)
@@ -298,9 +297,9 @@ namespace RenteRa.Peppol
 			};
 
 			var pd = postData.ToUrlEncodedNameValueParams();
-			var j = chiamaGet<GetRoutedDocumentsCount>("/get-routed-documents-count", pd);
-			throwIfNotSuccess("/get-routed-documents-count".Substring(1), j);
-			return j;
+			var result = chiamaGet<GetRoutedDocumentsCount>("/get-routed-documents-count", pd);
+			throwIfNotSuccess("/get-routed-documents-count".Substring(1), result);
+			return result;
 		}
 
 		GetLoadedSkippedDocumentsOverallCount getLoadedSkippedDocumentsOverallCount(string dateFrom, string dateTo)
@@ -314,9 +313,9 @@ namespace RenteRa.Peppol
 			};
 
 			var pd = postData.ToUrlEncodedNameValueParams();
-			var j = chiamaGet<GetLoadedSkippedDocumentsOverallCount>("/get-loaded-skipped-documents-overall-count", pd);
-			throwIfNotSuccess("/get-loaded-skipped-documents-overall-count".Substring(1), j);
-			return j;
+			var result = chiamaGet<GetLoadedSkippedDocumentsOverallCount>("/get-loaded-skipped-documents-overall-count", pd);
+			throwIfNotSuccess("/get-loaded-skipped-documents-overall-count".Substring(1), result);
+			return result;
 		}
 		#endregion
 		#region === NSO INTERNI ===
@@ -330,14 +329,14 @@ namespace RenteRa.Peppol
 
 			// This NSO call sends a JSON body with the Basic header and not the hub session, so
 			// checkInitialized is not called here.
-			var j = chiamaPost2<DownloadOrderDetailsNSO>("/download-order", JsonConvert.SerializeObject(postData));
-			throwIfNotSuccess("/download-order".Substring(1), j);
+			var result = chiamaPost2<DownloadOrderDetailsNSO>("/download-order", JsonConvert.SerializeObject(postData));
+			throwIfNotSuccess("/download-order".Substring(1), result);
 			// A null deserialization result is replaced with an empty object, so callers never
 			// receive null.
-			if (j == null) {
-				j = new DownloadOrderDetailsNSO();
+			if (result == null) {
+				result = new DownloadOrderDetailsNSO();
 			}
-			return j;
+			return result;
 		}
 		#endregion
 

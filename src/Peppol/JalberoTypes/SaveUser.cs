@@ -28,11 +28,11 @@ namespace RenteRa.Peppol.JalberoTypes
         /// Copies the three result fields from any other result, so a failure from an earlier call
         /// can be returned as a SaveUser.
         /// </summary>
-        internal SaveUser(IResult ge)
+        internal SaveUser(IResult source)
         {
-            ResultCode = ge.ResultCode;
-            ResultDescription = ge.ResultDescription;
-            ResultErrorCode = ge.ResultErrorCode;
+            ResultCode = source.ResultCode;
+            ResultDescription = source.ResultDescription;
+            ResultErrorCode = source.ResultErrorCode;
         }
         internal SaveUser(Exception ex)
         {

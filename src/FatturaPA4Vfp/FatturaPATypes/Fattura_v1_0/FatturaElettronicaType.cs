@@ -41,11 +41,11 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_0 {
         public static System.Collections.Generic.List<string> EseguiControlliSdi(FatturaElettronicaType fe) {
             System.Collections.Generic.List<string> ret = new System.Collections.Generic.List<string>();
             FatturaElettronicaHeaderType header;
-            CessionarioCommittenteType ccFornitore;
+            CessionarioCommittenteType committente;
             FatturaElettronicaBodyType body;
             DatiGeneraliDocumentoType datiGenDoc;
             header = fe.FatturaElettronicaHeader;
-            ccFornitore = header.CessionarioCommittente;
+            committente = header.CessionarioCommittente;
             body = fe.FatturaElettronicaBody[0];
             datiGenDoc = body.DatiGenerali.DatiGeneraliDocumento;
 
@@ -91,8 +91,8 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_0 {
                 "Se esiste un blocco DatiCassaPrevidenziale con Ritenuta uguale a SI, deve esistere il blocco DatiGenerali/DatiGeneraliDocumento/DatiRitenuta"));
             }
             //SDI0417
-            if (ccFornitore.DatiAnagrafici.IdFiscaleIVA == null &&
-                string.IsNullOrEmpty(ccFornitore.DatiAnagrafici.CodiceFiscale))
+            if (committente.DatiAnagrafici.IdFiscaleIVA == null &&
+                string.IsNullOrEmpty(committente.DatiAnagrafici.CodiceFiscale))
                 ret.Add(erroreControlliSdi(417,
                     "Almeno uno dei campi IdFiscaleIVA e CodiceFiscale del CessionarioCommittente deve essere valorizzato."));
 

@@ -30,7 +30,7 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_2 {
             CessionarioCommittenteType cc = feh.CessionarioCommittente;
 
             FatturaElettronicaBodyType feb = fe.FatturaElettronicaBody[0];
-            DatiGeneraliDocumentoType ddd = feb.DatiGenerali.DatiGeneraliDocumento;
+            DatiGeneraliDocumentoType datiGenDoc = feb.DatiGenerali.DatiGeneraliDocumento;
 
             foreach (DettaglioLineeType dl in feb.DatiBeniServizi.DettaglioLinee)
             {
@@ -41,10 +41,10 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_2 {
                     errList.Add(erroreControlliSdi(400, "DettaglioLinea n.{0} AliquotaIVA diversa da zero ma specificata la Natura.", dl.NumeroLinea));
             }
 
-            if (ddd.Data > System.DateTime.Today)
+            if (datiGenDoc.Data > System.DateTime.Today)
                 errList.Add(erroreControlliSdi(403, "La data della fattura non deve essere successiva alla data di ricezione."));
 
-            if (feb.DatiBeniServizi.DettaglioLinee.Any(l => l.RitenutaSpecified && l.Ritenuta == RitenutaType.SI) && ddd.DatiRitenuta == null)
+            if (feb.DatiBeniServizi.DettaglioLinee.Any(l => l.RitenutaSpecified && l.Ritenuta == RitenutaType.SI) && datiGenDoc.DatiRitenuta == null)
                 errList.Add(erroreControlliSdi(411, "Se esiste una riga di dettaglio con Ritenuta uguale a SI, deve esistere il blocco DatiGenerali/DatiGeneraliDocumento/DatiRitenuta"));
 
             if (feb.DatiGenerali.DatiGeneraliDocumento.DatiCassaPrevidenziale != null)
@@ -64,7 +64,7 @@ namespace RenteRa.FatturaPA4Vfp.FatturaPATypes.Fattura_v1_2 {
                 }
             }
 
-            if (ddd.DatiCassaPrevidenziale != null && ddd.DatiCassaPrevidenziale.Any(l => l.RitenutaSpecified && l.Ritenuta == RitenutaType.SI) && ddd.DatiRitenuta == null)
+            if (datiGenDoc.DatiCassaPrevidenziale != null && datiGenDoc.DatiCassaPrevidenziale.Any(l => l.RitenutaSpecified && l.Ritenuta == RitenutaType.SI) && datiGenDoc.DatiRitenuta == null)
                 errList.Add(erroreControlliSdi(415, "Se esiste un blocco DatiCassaPrevidenziale con Ritenuta uguale a SI, deve esistere il blocco DatiGenerali/DatiGeneraliDocumento/DatiRitenuta"));
 
             if (cc.DatiAnagrafici.IdFiscaleIVA == null && string.IsNullOrEmpty(cc.DatiAnagrafici.CodiceFiscale))
