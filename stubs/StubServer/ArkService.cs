@@ -163,8 +163,9 @@ namespace StubServer
                     {
                         var d = docs[ids[i]];
                         // A document neither sent nor stored has no sending details.
-                        var terzi = Get(d, "InfoTerzi") ?? ((bool)Get(d, "Storicizzato") ? Activator.CreateInstance(statusType.GetProperty("DatiInvioInfoCert").PropertyType) : null);
-                        if (terzi != null) Set(terzi, "StatoDocumento", (bool)Get(d, "Storicizzato") ? "Conservato" : "Sconosciuto");
+                        var storicizzato = (bool)Get(d, "Storicizzato");
+                        var terzi = Get(d, "InfoTerzi") ?? (storicizzato ? Activator.CreateInstance(statusType.GetProperty("DatiInvioInfoCert").PropertyType) : null);
+                        if (terzi != null) Set(terzi, "StatoDocumento", storicizzato ? "Conservato" : "Sconosciuto");
                         status.SetValue(New(statusType, "IdAnagraficaDocumento", ids[i], "VersioneDocumento", Get(d, "Versione"), "AnnoDocumento", Get(d, "Anno"),
                             "NumeroDocumento", Get(d, "NumeroDocumento"), "DataRegistrazione", Get(d, "DataCreazione"), "DataDocumento", Get(d, "DataDocumento"),
                             "DataPubblicazione", Get(d, "DataPubblicazione"), "DataStoricizzazione", Get(d, "DataStoricizzazione"), "DatiInvioInfoCert", terzi), i);
