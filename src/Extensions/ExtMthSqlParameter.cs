@@ -582,14 +582,14 @@ namespace RenteRa.Extensions
 
 		/// <summary>
 		/// Only SqlDecimal is accepted; a plain decimal in SqlValue throws, unlike GetDecimal. The
-		/// sb.Value is wrapped back into a SqlDecimal.
+		/// SqlDecimal is returned as it is, with its full precision.
 		/// </summary>
 		internal static SqlDecimal GetSqlDecimal(this SqlParameter p, SqlDecimal valueForNull)
 		{
 			if (p.SqlValue is SqlDecimal)
 			{
 				SqlDecimal sb = (SqlDecimal)p.SqlValue;
-				return sb.IsNull ? valueForNull : sb.Value;
+				return sb.IsNull ? valueForNull : sb;
 			}
 			else if (p.SqlValue == null)
 				return valueForNull;
@@ -643,13 +643,12 @@ namespace RenteRa.Extensions
 			if (obj == null)
 				return null;
 
-			// SqlDbType is not assigned, and a new SqlParameter infers it from Value. A parameter
-			// typed explicitly without a matching value can therefore get a different type in the
-			// copy. Value is assigned, not deep-copied, so reference values such as byte arrays
-			// stay shared with the source.
+			// Value is assigned, not deep-copied, so reference values such as byte arrays stay
+			// shared with the source.
 			return new SqlParameter
 			{
 				Value = obj.Value,
+				SqlDbType = obj.SqlDbType,
 				Direction = obj.Direction,
 				Size = obj.Size,
 				Offset = obj.Offset,

@@ -509,9 +509,9 @@ namespace RenteRa.Extensions
 
             if (Boolean.TryParse(value, out ret)) return true;
 
-            if ("0".Equals(value, StringComparison.OrdinalIgnoreCase)) return false;
+            if ("0".Equals(value, StringComparison.OrdinalIgnoreCase)) return true;
             if ("1".Equals(value, StringComparison.OrdinalIgnoreCase)) { ret = true; return true; }
-            if ("n".Equals(value, StringComparison.OrdinalIgnoreCase)) return false;
+            if ("n".Equals(value, StringComparison.OrdinalIgnoreCase)) return true;
             if ("y".Equals(value, StringComparison.OrdinalIgnoreCase)) { ret = true; return true; }
             if ("s".Equals(value, StringComparison.OrdinalIgnoreCase)) { ret = true; return true; }
 
@@ -566,7 +566,7 @@ namespace RenteRa.Extensions
             Uri uriFrom = new Uri(from);
             Uri uri = uriFrom.MakeRelativeUri(new Uri(destination));
 
-            var s1 = uri.OriginalString;
+            var s1 = Uri.UnescapeDataString(uri.OriginalString);
             return dos ? Xos(s1) : s1;
         }
     }

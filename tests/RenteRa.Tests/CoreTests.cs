@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
@@ -96,6 +99,8 @@ namespace RenteRa.Tests
             Assert.Equal(-1, "a,b".IndexOfNth(2, ','));
             Assert.True("S".ParseAsBoolean());
             Assert.False("n".ParseAsBoolean());
+            Assert.True("0".TryParseAsBoolean(out bool zero) && !zero && "N".TryParseAsBoolean(out bool no) && !no);
+            Assert.Equal("../a b/c d.txt", "/tmp/a b/c d.txt".MakeRelativeTo("/tmp/x/"));
             Assert.Equal("ab", "abc".Left(2));
             Assert.Equal("bc", "abc".Right(2));
             Assert.Equal(new[] { "a", "b" }, " a ; b ".SplitAndTrim(';'));
@@ -160,6 +165,16 @@ namespace RenteRa.Tests
                 Assert.Throws<Exception>(() => conn.ExecuteList<long>("select cast(null as integer)"));
                 Assert.Equal(new List<long> { 1, 2 }, conn.ExecuteList<long>("select k from t order by k"));
             }
+        }
+
+        [Fact]
+        public void SqlParameter_CloneKeepsType_SqlDecimalKeepsPrecision()
+        {
+            var p = new SqlParameter("@totale", SqlDbType.Decimal) { Direction = ParameterDirection.Output, Precision = 38, Scale = 1 };
+            Assert.Equal(SqlDbType.Decimal, p.Clone().SqlDbType);
+            var total = SqlDecimal.Parse("1234567890123456789012345678901234.5");
+            p.SqlValue = total;
+            Assert.Equal(total, p.GetSqlDecimal());
         }
     }
 }
