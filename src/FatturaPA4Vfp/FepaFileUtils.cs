@@ -55,7 +55,7 @@ namespace RenteRa.FatturaPA4Vfp
             {
                 // forzo utf
 
-                byte[] utf8Bytes = Encoding.UTF8.GetBytes(Encoding.ASCII.GetString(bytes));
+                byte[] utf8Bytes = Encoding.UTF8.GetBytes(Encoding.GetEncoding(1252).GetString(bytes));
                 using (MemoryStream ms = new MemoryStream(utf8Bytes))
                 {
                     xDoc.Load(ms);

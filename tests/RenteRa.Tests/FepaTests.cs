@@ -162,15 +162,15 @@ namespace RenteRa.Tests
             var bom = Path.Combine(dir, "bom.xml");
             File.WriteAllBytes(bom, Encoding.UTF8.GetPreamble().Concat(File.ReadAllBytes(Data("fattura.xml"))).ToArray());
             var latin1 = Path.Combine(dir, "latin1.xml");
-            // Declared UTF-8 but written in Latin-1: the reader falls back to reading the extracted content as ASCII.
+            // Declared UTF-8 but written in Latin-1: the reader falls back to reading the extracted content in the ANSI code page.
             File.WriteAllBytes(latin1, Encoding.GetEncoding("ISO-8859-1").GetBytes("<?xml version=\"1.0\" encoding=\"UTF-8\"?><a>caffè</a>"));
             Assert.True(tools.ApplySignature(bom) && tools.ApplySignature(latin1));
             var p7m = File.ReadAllBytes(bom + ".p7m");
             Assert.Equal(File.ReadAllBytes(bom), FepaFileUtils.SmartDecode(p7m));
             Assert.Equal(File.ReadAllBytes(Data("fattura.xml")), FepaFileUtils.SmartDecode(p7m, true));
             Assert.Equal("FatturaElettronica", FepaFileUtils.SmartDecodeToXDocument(p7m).Root.Name.LocalName);
-            Assert.Equal("caff?", FepaFileUtils.ReliableLoad(File.ReadAllBytes(latin1 + ".p7m")).DocumentElement.InnerText);
-            Assert.Equal("caff?", FepaFileUtils.SmartDecodeToXmlDocument(File.ReadAllBytes(latin1 + ".p7m")).DocumentElement.InnerText);
+            Assert.Equal("caffè", FepaFileUtils.ReliableLoad(File.ReadAllBytes(latin1 + ".p7m")).DocumentElement.InnerText);
+            Assert.Equal("caffè", FepaFileUtils.SmartDecodeToXmlDocument(File.ReadAllBytes(latin1 + ".p7m")).DocumentElement.InnerText);
         }
 
         [Fact]
