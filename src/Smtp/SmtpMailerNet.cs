@@ -78,13 +78,13 @@ namespace RenteRa.Smtp
 
             try
             {
-                // Adds a new AlternateView on every call. Views from earlier Send calls stay on
-                // the message until ResetMsg.
+                // Adds a new AlternateView on every call with an HTML body. Views from earlier Send
+                // calls stay on the message until ResetMsg.
                 prepareMsgBeforeSend();
                 // With HtmlBody on, Body is swapped to plain text (and IsBodyHtml off) only for the
                 // send, so the message body becomes the text/plain part while the HTML travels in the
-                // AlternateView added by prepareMsgBeforeSend. The HTML is put back only when the send
-                // succeeds; if _client.Send throws, Body is left holding the plain text.
+                // AlternateView added by prepareMsgBeforeSend. The HTML is put back after the send,
+                // also when _client.Send throws, so a retry sends the HTML again.
                 if (!HtmlBody)
                 {
                     _client.Send(_msg);
@@ -102,11 +102,16 @@ namespace RenteRa.Smtp
                     _msg.IsBodyHtml = false;
 
                     //Invia il messaggio
-                    _client.Send(_msg);
-
-                    //Reimposta l'html nel Body (ora nell'AlternateView).
-                    _msg.Body = html;
-                    _msg.IsBodyHtml = true;
+                    try
+                    {
+                        _client.Send(_msg);
+                    }
+                    finally
+                    {
+                        //Reimposta l'html nel Body (ora nell'AlternateView).
+                        _msg.Body = html;
+                        _msg.IsBodyHtml = true;
+                    }
                 }
                 return "";
             }
@@ -432,10 +437,11 @@ namespace RenteRa.Smtp
             }
 
             //Se qui manca il file si tratta di un messaggio html senza allegati
+            if (!HtmlBody) return;
             string html = Body;
-            // Fallback for a body not loaded from a package: the whole Body becomes a text/html
-            // view with no linked images, even when HtmlBody is false. Inline images then have to
-            // come from AttachWithId.
+            // Fallback for an HTML body not loaded from a package: the whole Body becomes a
+            // text/html view with no linked images. Inline images then have to come from
+            // AttachWithId. A plain-text body goes out as it is.
             AlternateView avOrig = AlternateView.CreateAlternateViewFromString(html, Encoding.UTF8, "text/html");
             _msg.AlternateViews.Add(avOrig);
             return;

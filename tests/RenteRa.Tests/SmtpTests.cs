@@ -107,6 +107,7 @@ namespace RenteRa.Tests
             }
             var mime = Received().Single();
             Assert.Contains("Riga uno\nRiga due", mime.TextBody);
+            Assert.Null(mime.HtmlBody); // a plain-text body goes out as text only
             var parts = mime.Attachments.OfType<MimePart>().ToDictionary(p => p.FileName, p => p);
             Assert.Equal("ordine 7", Content(parts["ordine.txt"]));
             if (kind == "Net")
@@ -210,10 +211,14 @@ namespace RenteRa.Tests
             {
                 m.From = "mittente@example.com";
                 m.Subject = "x";
-                m.Body = "x";
+                m.HtmlBody = true;
+                m.Body = "<p>x</p>";
                 m.To("uno@example.com");
                 string error = m.Send();
                 Assert.Contains("refused", error, StringComparison.OrdinalIgnoreCase);
+                // A retry sends the HTML again.
+                Assert.True(m.HtmlBody);
+                Assert.Equal("<p>x</p>", m.Body);
             }
         }
     }
