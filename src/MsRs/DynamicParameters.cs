@@ -211,10 +211,11 @@ namespace RenteRa.MsRs {
                         // The qualified path is also written back into the XML, so the stored
                         // RdlContent refers to the same key that is used in SubReports.
                         string rPath = repNode.InnerText = qualifyReportPath(repNode.InnerText);
+                        if (this.SubReports.ContainsKey(rPath)) continue;
                         var subReportHelper = new RdlHelper(rPath, contentLoader, scaleWidthFactor, this);
                         this.SubReports.Add(rPath, subReportHelper);
                         // Nested subreports are flattened into this dictionary. A path that is
-                        // used twice makes Add throw.
+                        // used twice is loaded once.
                         this.SubReports.AddRange(subReportHelper.SubReports);
                     }
                 }
@@ -403,8 +404,8 @@ namespace RenteRa.MsRs {
                 if (reportParam.DataType == ParameterDataType.DateTime) {
                     var dateFormat = DateTimeFormatInfo.CurrentInfo;
                     // Only the first value of a DateTime parameter is used, and it is parsed with
-                    // the current culture.
-                    command.Parameters.AddWithValue(queryParam.Name, DateTime.Parse(reportParam.Values[0], dateFormat, DateTimeStyles.AssumeLocal));
+                    // the current culture; a null value is sent as DBNull.
+                    command.Parameters.AddWithValue(queryParam.Name, reportParam.Values[0] == null ? DBNull.Value : (object)DateTime.Parse(reportParam.Values[0], dateFormat, DateTimeStyles.AssumeLocal));
                 } else {
                     if (reportParam.MultiValue) {
                         var multiNames = new List<string>();
@@ -413,10 +414,9 @@ namespace RenteRa.MsRs {
                             command.Parameters.AddWithValue(multiName, (object)reportParam.Values[i] ?? DBNull.Value);
                             multiNames.Add(multiName);
                         }
-                        // Turns a single placeholder such as @ids into @ids_mv0,@ids_mv1. The
-                        // replacement is plain text, so any other name that begins with queryParam.Name
-                        // is rewritten too. With no values, the placeholder becomes empty.
-                        command.CommandText = command.CommandText.Replace(queryParam.Name, string.Join(",", multiNames));
+                        // Turns a single placeholder such as @ids into @ids_mv0,@ids_mv1; a longer
+                        // name such as @ids2 is left alone. With no values, the placeholder becomes NULL.
+                        command.CommandText = Regex.Replace(command.CommandText, Regex.Escape(queryParam.Name) + @"(?![\w@#$])", multiNames.Count > 0 ? string.Join(",", multiNames) : "NULL");
                     }
                     else command.Parameters.AddWithValue(queryParam.Name, (object)reportParam.Values[0] ?? DBNull.Value);
                 }

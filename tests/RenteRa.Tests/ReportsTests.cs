@@ -1,8 +1,11 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
 using RenteRa.Extensions;
 using RenteRa.MsRs;
 using Xunit;
@@ -16,6 +19,7 @@ namespace RenteRa.Tests
         {
             public string LoadReportDefinition(string reportPath)
             {
+                if (reportPath == "/reports/Doppio") return Doppio;
                 if (reportPath != "/reports/Listino") throw new FileNotFoundException("Report not found", reportPath);
                 return Rdl;
             }
@@ -39,6 +43,14 @@ namespace RenteRa.Tests
   <ReportSections><ReportSection><Body><ReportItems>
     <Textbox Name=""T1""><Paragraphs><Paragraph><TextRuns><TextRun><Value>=Parameters!Titolo.Value</Value></TextRun></TextRuns></Paragraph></Paragraphs></Textbox>
     <Textbox Name=""T2""><Paragraphs><Paragraph><TextRuns><TextRun><Value>=Parameters!Codici.Value</Value></TextRun></TextRuns></Paragraph></Paragraphs></Textbox>
+  </ReportItems></Body></ReportSection></ReportSections>
+</Report>";
+
+        // The same subreport twice.
+        const string Doppio = @"<Report xmlns=""http://schemas.microsoft.com/sqlserver/reporting/2010/01/reportdefinition"">
+  <ReportSections><ReportSection><Body><ReportItems>
+    <Subreport Name=""S1""><ReportName>/reports/Listino</ReportName></Subreport>
+    <Subreport Name=""S2""><ReportName>/reports/Listino</ReportName></Subreport>
   </ReportItems></Body></ReportSection></ReportSections>
 </Report>";
 
@@ -76,6 +88,30 @@ namespace RenteRa.Tests
                     Assert.Equal("Prezzi\r\n1, 2", System.Text.Encoding.UTF8.GetString(bytes));
             }
             dir.Delete(true);
+        }
+
+        [Fact]
+        public void SameSubreportTwice_RendersBoth()
+        {
+            var file = new ReportEng("/reports/Doppio", 1, null, new Loader()).ExportTo(Path.GetTempFileName(), ReportExportFormat.Pdf);
+            Assert.Equal("Listino\r\n1, 2\r\nListino\r\n1, 2", File.ReadAllText(file));
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void QueryParameters_NullDate_LongerName_NoValues()
+        {
+            var report = new LocalReport();
+            report.LoadReportDefinition(new StringReader(@"<Report xmlns=""http://schemas.microsoft.com/sqlserver/reporting/2010/01/reportdefinition""><ReportParameters>
+  <ReportParameter Name=""Dal""><DataType>DateTime</DataType><Nullable>true</Nullable></ReportParameter>
+  <ReportParameter Name=""Ids""><DataType>String</DataType><MultiValue>true</MultiValue></ReportParameter></ReportParameters></Report>"));
+            report.SetParameters(new[] { new ReportParameter("Dal", new string[] { null }), new ReportParameter("Ids", new string[0]) });
+            var cmd = new SqlCommand("select * from t where d >= @dal and id in (@ids) and id2 = @ids2");
+            var queryParameters = new[] { new QueryParameterInfo { Name = "@dal", Value = "=Parameters!Dal.Value" }, new QueryParameterInfo { Name = "@ids", Value = "=Parameters!Ids.Value" } };
+            typeof(RdlHelper).GetMethod("processQueryParameters", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(new RdlHelper("/reports/Listino", new RdlContentFromString(Rdl), 1), new object[] { cmd, queryParameters, report.GetParameters() });
+            Assert.Equal("select * from t where d >= @dal and id in (NULL) and id2 = @ids2", cmd.CommandText);
+            Assert.Equal(DBNull.Value, cmd.Parameters["@dal"].Value);
         }
 
         [Fact]
