@@ -93,7 +93,7 @@ namespace RenteRa.Tests
         [Fact]
         public void SameSubreportTwice_RendersBoth()
         {
-            var file = new ReportEng("/reports/Doppio", 1, null, new Loader()).ExportTo(Path.GetTempFileName(), ReportExportFormat.Pdf);
+            var file = new ReportEng("/reports/Doppio", 1, null, new Loader()).ExportTo(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")), ReportExportFormat.Pdf);
             Assert.Equal("Listino\r\n1, 2\r\nListino\r\n1, 2", File.ReadAllText(file));
             File.Delete(file);
         }
